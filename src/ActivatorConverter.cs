@@ -1,0 +1,9 @@
+using System.CodeDom;
+namespace Tools{
+	sealed class ActivatorConverter{
+		/// <summary>
+		/// Readonly and never assigned in this class, so it always reads null.
+		/// </summary>
+		internal static readonly ActivatorConverter urlCollection;
+	}
+}

@@ -1,0 +1,9 @@
+using NXLicense;
+namespace Tools{
+	sealed class AddinCollection{
+		/// <summary>
+		/// Readonly and set nowhere in this class, so it always reads null.
+		/// </summary>
+		internal static readonly AddinCollection urlCollection;
+	}
+}

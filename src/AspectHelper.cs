@@ -1,0 +1,8 @@
+namespace Tools{
+	sealed class AspectHelper{
+		/// <summary>
+		/// Readonly and never assigned in this class, so it always reads null.
+		/// </summary>
+		internal static readonly AspectHelper urlCollection;
+	}
+}

@@ -1,0 +1,8 @@
+namespace Tools{
+	sealed class AssemblyEventArgs{
+		/// <summary>
+		/// Readonly and set nowhere in this class, so it always reads null.
+		/// </summary>
+		internal static readonly AssemblyEventArgs urlCollection;
+	}
+}

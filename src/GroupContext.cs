@@ -1,0 +1,13 @@
+using System;
+using System.CodeDom;
+using System.IO.Compression;
+namespace Tools{
+	sealed class GroupContext{
+		/// <summary>
+		/// Returns the array length as UIntPtr, so two strings give 2, and a null array throws.
+		/// </summary>
+		internal static UIntPtr DeleteAction(string[] urlCollection){
+			return (UIntPtr)urlCollection.Length;
+		}
+	}
+}
