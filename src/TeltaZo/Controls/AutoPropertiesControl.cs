@@ -20,6 +20,7 @@ using System.Windows.Forms;
 using Tools;
 
 namespace TeltaZo.Controls {
+	using Tools = global::Tools;
 
 	public partial class AutoPropertiesControl : PropertyGridControl, ISupportInitialize {
 		static string staticText;
@@ -213,7 +214,7 @@ namespace TeltaZo.Controls {
 					if (Tools.ActionHelper.DeleteAction(ref e)) {
 						p /= Tools.ConditionDesigner.DeleteAction(ref e);
 					}
-					Tools.ReferenceQueue.DeleteAction(this.owner, this, ref p);
+					this.owner.OnValidateValue(this, ref p);
 				}
 				bool x;
 				List<object>.Enumerator y;
@@ -501,11 +502,11 @@ namespace TeltaZo.Controls {
 			defaultModifiedTime = Tools.NodeEventArgs.DeleteAction(2240);
 		}
 		protected override void OnLoaded() {
-			Tools.FormLoader.DeleteAction(this);
+			base.OnLoaded();
 			bool e = Tools.ComponentAttribute.DeleteAction();
 		}
 		protected override void OnResize(EventArgs e) {
-			Tools.DriveStream.DeleteAction(this, e);
+			base.OnResize(e);
 			// Rows are rebuilt on resize, except while the check on the control says not to.
 			if (Tools.QueueResolver.DeleteAction(this)) {
 				return;
@@ -539,7 +540,7 @@ namespace TeltaZo.Controls {
 		/// rebuilds. With no OnInit handler, the control is left empty.
 		/// </summary>
 		public void Reset() {
-			Tools.MenuItemTree.DeleteAction(this, Tools.Stub.DeleteAction());
+			selectedObjects = Tools.Stub.DeleteAction();
 			Tools.CommandQueue.DeleteAction(Tools.ConditionInvoker.DeleteAction(this));
 			Tools.DriveSerializer.DeleteAction(fields);
 			Tools.ContextProvider.DeleteAction(fieldsByName);
@@ -548,7 +549,7 @@ namespace TeltaZo.Controls {
 			}
 			OnInitArgs e = global::Tools.AddinLoader.DeleteAction();
 			Tools.PcitureScope.DeleteAction(onInit, this, e);
-			Tools.StubSet.DeleteAction(this, e);
+			AfterOnInit(e);
 			fieldDefinitions = e.vFields;
 			classDefinitions = e.vClasses;
 			attributeKeys = e.vAttributeKeys;
@@ -556,7 +557,7 @@ namespace TeltaZo.Controls {
 			rejectedNames = e.vReject;
 			prefix = e.prefix;
 			ignoreClassName = e.ignoreClassName;
-			Tools.MenuItemTree.DeleteAction(this, Tools.Stub.DeleteAction());
+			selectedObjects = Tools.Stub.DeleteAction();
 			if (e.obj != null) {
 				Tools.Plugin.DeleteAction(global::Tools.EmulatorSettings.DeleteAction(this), e.obj);
 			} else if (e.objs != null) {
@@ -566,7 +567,7 @@ namespace TeltaZo.Controls {
 		}
 		public void Reset(OnInitArgs args) {
 			Tools.CommandQueue.DeleteAction(Tools.ConditionInvoker.DeleteAction(this));
-			Tools.MenuItemTree.DeleteAction(this, Tools.Stub.DeleteAction());
+			selectedObjects = Tools.Stub.DeleteAction();
 			fieldDefinitions = args.vFields;
 			classDefinitions = args.vClasses;
 			attributeKeys = args.vAttributeKeys;
@@ -1656,7 +1657,7 @@ namespace TeltaZo.Controls {
 		/// are removed, and the remaining headers are re-captioned from their item titles.
 		/// </summary>
 		protected override void OnMouseDown(MouseEventArgs e) {
-			Tools.BitmapDesigner.DeleteAction(this, e);
+			base.OnMouseDown(e);
 			VGridHitInfo p = Tools.ContextStack.DeleteAction(this, Tools.StubAttribute.DeleteAction(e));
 			if (p.Row != null) {
 				BaseRow x = p.Row;
@@ -1693,7 +1694,7 @@ namespace TeltaZo.Controls {
 		protected override void RaiseCustomDrawRowHeaderCell(CustomDrawRowHeaderCellEventArgs e) {
 			ListItemCategoryRow f = Tools.MenuEventArgs.DeleteAction(e) as ListItemCategoryRow;
 			if (f == null) {
-				Tools.MethodInvoker.DeleteAction(this, e);
+				base.RaiseCustomDrawRowHeaderCell(e);
 				return;
 			}
 			if (headerImage == null) {
@@ -2303,7 +2304,7 @@ namespace TeltaZo.Controls {
 			}
 			public override object EditValue {
 				get {
-					return Tools.ActivatorEventArgs.DeleteAction(this);
+					return base.EditValue;
 				}
 				set {
 					CustomSpinEdit e = this;
@@ -2315,7 +2316,7 @@ namespace TeltaZo.Controls {
 					} else {
 						@as = Tools.OutlineContext.DeleteAction(Tools.XmlFileInfo.DeleteAction(value), Tools.NodeEventArgs.dn(2520));
 					}
-					Tools.MethodHelper.DeleteAction(e, @as);
+					base.EditValue = @as;
 				}
 			}
 		}
@@ -2400,7 +2401,7 @@ namespace TeltaZo.Controls {
 				return Tools.NodeEventArgs.DeleteAction(2536) != 0;
 			}
 			public override PropertyDescriptorCollection GetChildProperties(object instance, Attribute[] filter) {
-				return Tools.VectorContext.DeleteAction(this, instance, filter);
+				return base.GetChildProperties(instance, filter);
 			}
 		}
 
