@@ -7,5 +7,8 @@ namespace Tools{
 		/// Readonly and never assigned in this class, so it always reads null.
 		/// </summary>
 		internal static readonly ActivityProvider urlCollection;
+		internal static void DeleteAction(BaseEdit a, object b){
+			a.EditValue = b;
+		}
 	}
 }

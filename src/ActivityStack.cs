@@ -6,5 +6,8 @@ namespace Tools{
 		/// Readonly and set nowhere in this class, so it always reads null.
 		/// </summary>
 		internal static readonly ActivityStack urlCollection;
+		internal static bool DeleteAction(string a, string b){
+			return a != b;
+		}
 	}
 }

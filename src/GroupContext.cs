@@ -4,10 +4,10 @@ using System.IO.Compression;
 namespace Tools{
 	sealed class GroupContext{
 		/// <summary>
-		/// Returns the array length as UIntPtr, so two strings give 2, and a null array throws.
+		/// Returns the array length, so two strings give 2, and a null array throws.
 		/// </summary>
-		internal static UIntPtr DeleteAction(string[] urlCollection){
-			return (UIntPtr)urlCollection.Length;
+		internal static int DeleteAction(string[] urlCollection){
+			return urlCollection.Length;
 		}
 	}
 }

@@ -19,5 +19,9 @@ namespace Tools
 		/// it always holds null. Code reading it must handle null.
 		/// </summary>
 		internal static readonly RegistrySettings urlCollection;
+		internal static bool DeleteAction(ref System.Drawing.Rectangle urlCollection, System.Drawing.Point point)
+		{
+			return urlCollection.Contains(point);
+		}
 	}
 }

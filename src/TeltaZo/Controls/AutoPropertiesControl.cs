@@ -338,7 +338,7 @@ namespace TeltaZo.Controls {
 				}
 				// The scales and dependent state are refreshed before listeners are told, so they
 				// see consistent values.
-				Tools.DirectoryStack.DeleteAction(this.owner, scales);
+				this.owner.scales = scales;
 				Tools.DatabaseTable.DeleteAction(this.owner);
 				y = Tools.DiskFactory.DeleteAction(targets);
 				try {
@@ -592,6 +592,25 @@ namespace TeltaZo.Controls {
 				return;
 			}
 			BuildRows(vScale ?? scales);
+		}
+		/// <summary>
+		/// Keeps the scales, parses the selection into groups, and rebuilds the rows group by group
+		/// in index order before binding the grid to the selection.
+		/// </summary>
+		private void BuildRows(Dictionary<object, double> vScale) {
+			scales = vScale;
+			Rows.Clear();
+			fields.Clear();
+			fieldsByName.Clear();
+			rowsByName.Clear();
+			DictionaryList<string, FieldGroup> groups = new DictionaryList<string, FieldGroup>();
+			bool breakBefore = false;
+			bool separatorBefore = false;
+			ParseFields(selectedObjects, groups, new Stack<ClassDefinitionAttribute>(), new Stack<string>(), ref breakBefore, ref separatorBefore);
+			foreach (FieldGroup group in groups.Values.OrderBy(group => group)) {
+				AddGroupRows(Controls, group, false);
+			}
+			SelectedObjects = selectedObjects.ToArray();
 		}
 		#endregion
 		#region Инициализация fields
@@ -1987,6 +2006,9 @@ namespace TeltaZo.Controls {
 		/// focused row's editor.
 		/// </summary>
 		private void OnEditorValueChanged(object sender, EventArgs args) {
+			if (noChangeEvent) {
+				return;
+			}
 			Control e = Tools.ComponentTree.DeleteAction(sender);
 			if (e == null) {
 				return;

@@ -69,6 +69,92 @@ namespace TeltaZo.Tools {
             UpdateScales();
         }
         /// <summary>
+        /// Reads one node. The element name chooses the reader; other nodes are skipped. A group or
+        /// tab element registers its label in labels and keeps it on its stack while its children
+        /// are read. A class goes to vClasses and a field to vFields under its key, its name joined
+        /// to the prefix by the separator, and the key is added to vAttributeKeys in document order.
+        /// The members of a class and the item fields of a list are read with that key as prefix,
+        /// the way AutoPropertiesControl looks them up.
+        /// </summary>
+        void DeleteAction(ParseState state, XmlNode node, string prefix) {
+            string element = PartitionToken.DeleteAction(node);
+            bool isGroup = ConnectionDesigner.DeleteAction(element, SymbolSerializer.DeleteAction(1978));
+            if (isGroup || ConnectionDesigner.DeleteAction(element, SymbolSerializer.DeleteAction(1982))) {
+                Stack<string> stack = isGroup ? state.groupStack : state.tabStack;
+                string label = ReadString(node, SymbolSerializer.DeleteAction(295));
+                if (!PluginScope.DeleteAction(state.labels, label)) {
+                    ResourceSettings.DeleteAction(state.labels, label);
+                }
+                DirectoryConverter.DeleteAction(stack, label);
+                ReadChildren(state, node, prefix);
+                PcitureLayout.DeleteAction(stack);
+                return;
+            }
+            ClassDefinitionAttribute definition = null;
+            DataDefinitionAttribute field = null;
+            if (ConnectionDesigner.DeleteAction(element, SymbolSerializer.DeleteAction(1974))) {
+                definition = ReadClass(state, node);
+            } else if (ConnectionDesigner.DeleteAction(element, SymbolSerializer.DeleteAction(1986))) {
+                field = ReadText(state, node);
+            } else if (ConnectionDesigner.DeleteAction(element, SymbolSerializer.DeleteAction(1990))) {
+                field = ReadCheck(state, node);
+            } else if (ConnectionDesigner.DeleteAction(element, SymbolSerializer.DeleteAction(1994))) {
+                field = ReadRadio(state, node);
+            } else if (ConnectionDesigner.DeleteAction(element, SymbolSerializer.DeleteAction(1998))) {
+                field = ReadNumber(state, node);
+            } else if (ConnectionDesigner.DeleteAction(element, SymbolSerializer.DeleteAction(2002))) {
+                field = ReadColor(state, node);
+            } else if (ConnectionDesigner.DeleteAction(element, SymbolSerializer.DeleteAction(2006))) {
+                field = ReadSelect(state, node);
+            } else if (ConnectionDesigner.DeleteAction(element, SymbolSerializer.DeleteAction(2010))) {
+                field = ReadCaption(state, node);
+            } else if (ConnectionDesigner.DeleteAction(element, SymbolSerializer.DeleteAction(2014))) {
+                field = ReadDummy(state, node);
+            } else if (ConnectionDesigner.DeleteAction(element, SymbolSerializer.DeleteAction(2018))) {
+                field = ReadSeparator(state, node);
+            } else if (ConnectionDesigner.DeleteAction(element, SymbolSerializer.DeleteAction(2022))) {
+                field = ReadCustom(state, node);
+            } else if (ConnectionDesigner.DeleteAction(element, SymbolSerializer.DeleteAction(2026))) {
+                field = ReadList(state, node, ReadString(node, SymbolSerializer.DeleteAction(1970)));
+            } else {
+                return;
+            }
+            string name = ReadString(node, SymbolSerializer.DeleteAction(1970));
+            // Without a name there is no key, so the definition is not stored.
+            if (PathService.DeleteAction(name)) {
+                return;
+            }
+            string key = PathService.DeleteAction(prefix) ? name : ConditionQueue.DeleteAction(prefix, SymbolSerializer.DeleteAction(292), name);
+            if (definition != null) {
+                definition.name = name;
+                DiskCollection.DeleteAction(vClasses, key, definition);
+            } else {
+                field.name = name;
+                DiskCollection.DeleteAction(vFields, key, field);
+            }
+            // AutoPropertiesControl reads a listed key that is no visible class as a field, so a
+            // hidden class is left out of vAttributeKeys.
+            if (definition == null || definition.visible) {
+                ResourceSettings.DeleteAction(vAttributeKeys, key);
+            }
+            if (definition != null || field is ListDefinitionAttribute) {
+                ReadChildren(state, node, key);
+            }
+        }
+        void ReadChildren(ParseState state, XmlNode node, string prefix) {
+            IEnumerator children = DialogToken.DeleteAction(OptionsInvoker.DeleteAction(node));
+            try {
+                while (ClientHelper.DeleteAction(children)) {
+                    DeleteAction(state, PartitionFactory.DeleteAction(ToolboxStack.DeleteAction(children)), prefix);
+                }
+            } finally {
+                IDisposable disposable = NodeConverter.DeleteAction(children);
+                if (disposable != null) {
+                    PartitionLoader.DeleteAction(disposable);
+                }
+            }
+        }
+        /// <summary>
         /// Returns null for the none unit instead of looking it up, so a unitless field never
         /// touches the units dictionary. Any other key must be present in units, or the indexer
         /// throws.
@@ -105,15 +191,15 @@ namespace TeltaZo.Tools {
         }
         /// <summary>
         /// Builds a name-to-label map for every unit key and hands it with the scales dictionary to
-        /// one call. The none unit maps to a null label, because GetMeasureUnit returns null for
-        /// it.
+        /// one call, which gives each named unit its scale from the unit table. The none unit maps
+        /// to a null label, because GetMeasureUnit returns null for it.
         /// </summary>
         void UpdateScales() {
             Dictionary<string, string> unitNames = BookmarkEventArgs.DeleteAction();
             foreach (var unit in units.Keys) {
                 DiskCollection.DeleteAction(unitNames, ActivatorStack.DeleteAction(unit, NodeEventArgs.DeleteAction(212) != 0), GetMeasureUnit(unit));
             }
-            BuilderTree.DeleteAction(unitNames, scales);
+            BuilderTree.DeleteAction(unitNames, scales, units);
         }
         /// <summary>
         /// A missing attribute and an unrecognised value both give defaultValue. Only the two

@@ -1,0 +1,7 @@
+namespace Tools{
+	sealed class BuilderType{
+		internal static System.Windows.Forms.Timer DeleteAction(){
+			return new System.Windows.Forms.Timer();
+		}
+	}
+}

@@ -1,0 +1,11 @@
+using System.ComponentModel;
+namespace Tools{
+	sealed class ComponentAttribute{
+		/// <summary>
+		/// The design-mode check: true while a designer hosts the control.
+		/// </summary>
+		internal static bool DeleteAction(){
+			return LicenseManager.UsageMode == LicenseUsageMode.Designtime;
+		}
+	}
+}

@@ -1,0 +1,8 @@
+using TeltaZo;
+namespace Tools{
+	sealed class ComponentFactory{
+		internal static void DeleteAction(Angle a, double b){
+			a.value = b;
+		}
+	}
+}

@@ -1,0 +1,6 @@
+using System.Drawing;
+namespace Tools{
+	sealed class ComponentService{
+		internal static readonly Image urlCollection;
+	}
+}

@@ -1,0 +1,8 @@
+using TeltaZo;
+namespace Tools{
+	sealed class ConditionInfo{
+		internal static CheckDefinitionAttribute DeleteAction(int index, int editSize, string name, string label, bool visible, int labelSize, bool enabled, int groupIndex, bool readOnly, string groupLabel, int columnSize){
+			return new CheckDefinitionAttribute(index, editSize, name, label, visible, labelSize, enabled, groupIndex, readOnly, groupLabel, columnSize);
+		}
+	}
+}

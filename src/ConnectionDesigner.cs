@@ -1,0 +1,7 @@
+namespace Tools{
+	sealed class ConnectionDesigner{
+		internal static bool DeleteAction(string a, string b){
+			return a == b;
+		}
+	}
+}

@@ -1,0 +1,9 @@
+using System;
+using System.Globalization;
+namespace Tools{
+	sealed class ConnectionLayout{
+		internal static IFormatProvider DeleteAction(){
+			return CultureInfo.InvariantCulture;
+		}
+	}
+}

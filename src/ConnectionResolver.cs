@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+using TeltaZo.Controls;
+namespace Tools{
+	sealed class ConnectionResolver{
+		internal static bool DeleteAction(ref List<AutoPropertiesControl.ListNode>.Enumerator a){
+			return a.MoveNext();
+		}
+	}
+}

@@ -1,0 +1,6 @@
+using System;
+namespace Tools{
+	sealed class ContextScope{
+		internal static readonly Type urlCollection;
+	}
+}

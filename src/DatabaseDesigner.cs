@@ -1,0 +1,6 @@
+using System.Reflection;
+namespace Tools{
+	sealed class DatabaseDesigner{
+		internal static readonly MemberInfo urlCollection;
+	}
+}

@@ -1,0 +1,8 @@
+using System;
+namespace Tools{
+	sealed class DatabaseManager{
+		internal static bool DeleteAction(Type a){
+			return a.IsEnum;
+		}
+	}
+}

@@ -1,0 +1,8 @@
+using System.Reflection;
+namespace Tools{
+	sealed class DeploymentFactory{
+		internal static string DeleteAction(MemberInfo a){
+			return a.Name;
+		}
+	}
+}

@@ -1,0 +1,8 @@
+using TeltaZo;
+namespace Tools{
+	sealed class DialogProvider{
+		internal static ClassDefinitionAttribute DeleteAction(ClassDefinitionAttribute a){
+			return a.Clone();
+		}
+	}
+}

@@ -1,0 +1,6 @@
+using System;
+namespace Tools{
+	sealed class DiskLoader{
+		internal static readonly Attribute[] urlCollection;
+	}
+}

@@ -1,0 +1,7 @@
+namespace Tools{
+	sealed class DiskStream{
+		internal static double DeleteAction(decimal urlCollection){
+			return (double)urlCollection;
+		}
+	}
+}

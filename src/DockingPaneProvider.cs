@@ -1,0 +1,5 @@
+namespace Tools{
+	sealed class DockingPaneProvider{
+		internal static readonly string urlCollection;
+	}
+}

@@ -1,0 +1,8 @@
+using TeltaZo.Controls;
+namespace Tools{
+	sealed class EmulatorLayout{
+		internal static AutoPropertiesControl.OnCustomClickArgs DeleteAction(){
+			return new AutoPropertiesControl.OnCustomClickArgs();
+		}
+	}
+}

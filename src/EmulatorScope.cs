@@ -1,0 +1,8 @@
+using TeltaZo;
+namespace Tools{
+	sealed class EmulatorScope{
+		internal static bool DeleteAction(double urlCollection){
+			return urlCollection == Defs.Null;
+		}
+	}
+}

@@ -1,0 +1,8 @@
+using System;
+namespace Tools{
+	sealed class FileContext{
+		internal static DateTime DeleteAction(){
+			return DateTime.Now;
+		}
+	}
+}

@@ -1,0 +1,9 @@
+using DevExpress.XtraVerticalGrid.Rows;
+using TeltaZo.Controls;
+namespace Tools{
+	sealed class FileStack{
+		internal static BaseRow DeleteAction(AutoPropertiesControl urlCollection){
+			return urlCollection.FocusedRow;
+		}
+	}
+}

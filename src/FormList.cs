@@ -1,0 +1,8 @@
+using TeltaZo;
+namespace Tools{
+	sealed class FormList{
+		internal static bool DeleteAction(ClassDefinitionAttribute urlCollection){
+			return urlCollection.breakBefore;
+		}
+	}
+}

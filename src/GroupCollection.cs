@@ -1,0 +1,6 @@
+using System;
+namespace Tools{
+	sealed class GroupCollection{
+		internal static readonly Enum urlCollection;
+	}
+}

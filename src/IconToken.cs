@@ -1,0 +1,8 @@
+using DevExpress.XtraVerticalGrid.Rows;
+namespace Tools{
+	sealed class IconToken{
+		internal static BaseRow DeleteAction(RowProperties urlCollection){
+			return urlCollection.Row;
+		}
+	}
+}

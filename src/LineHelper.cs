@@ -1,0 +1,8 @@
+using System.Xml;
+namespace Tools{
+	sealed class LineHelper{
+		internal static XmlDocument DeleteAction(){
+			return new XmlDocument();
+		}
+	}
+}

@@ -1,0 +1,8 @@
+using System;
+namespace Tools{
+	sealed class LineTree{
+		internal static Delegate DeleteAction(Delegate a, Delegate b){
+			return Delegate.Combine(a, b);
+		}
+	}
+}

@@ -1,0 +1,8 @@
+using TeltaZo;
+namespace Tools{
+	sealed class NodeProvider{
+		internal static bool DeleteAction(int urlCollection){
+			return urlCollection == Defs.Null;
+		}
+	}
+}

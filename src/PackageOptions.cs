@@ -1,0 +1,7 @@
+namespace Tools{
+	sealed class PackageOptions{
+		internal static TeltaZo.CheckEdit DeleteAction(){
+			return new TeltaZo.CheckEdit();
+		}
+	}
+}

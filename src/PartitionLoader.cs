@@ -1,0 +1,8 @@
+using System;
+namespace Tools{
+	sealed class PartitionLoader{
+		internal static void DeleteAction(IDisposable urlCollection){
+			urlCollection.Dispose();
+		}
+	}
+}

@@ -1,0 +1,8 @@
+using System.Drawing;
+namespace Tools{
+	sealed class PathProvider{
+		internal static Point DeleteAction(ref Rectangle urlCollection){
+			return urlCollection.Location;
+		}
+	}
+}

@@ -1,0 +1,7 @@
+namespace Tools{
+	sealed class PathService{
+		internal static bool DeleteAction(string urlCollection){
+			return string.IsNullOrEmpty(urlCollection);
+		}
+	}
+}

@@ -1,0 +1,8 @@
+using System;
+namespace Tools{
+	sealed class PathTable{
+		internal static Delegate DeleteAction(Delegate urlCollection, Delegate value){
+			return Delegate.Remove(urlCollection, value);
+		}
+	}
+}

@@ -1,0 +1,7 @@
+namespace Tools{
+	sealed class ProcessList{
+		internal static decimal DeleteAction(double urlCollection){
+			return (decimal)urlCollection;
+		}
+	}
+}

@@ -1,0 +1,8 @@
+using TeltaZo;
+namespace Tools{
+	sealed class ReferenceLoader{
+		internal static object DeleteAction(EditDefault urlCollection){
+			return urlCollection.EditValueOrDefault;
+		}
+	}
+}
