@@ -8,8 +8,8 @@ namespace Tools{
 		/// <summary>
 		/// A ConstructorInfo is a MethodBase but not a MethodInfo, so it throws here.
 		/// </summary>
-		internal static MethodInfo DeleteAction(object urlCollection){
-			return (MethodInfo)urlCollection;
+		internal static System.Reflection.MethodInfo DeleteAction(object urlCollection){
+			return (System.Reflection.MethodInfo)urlCollection;
 		}
 	}
 }

@@ -2,7 +2,7 @@ using System.Drawing;
 namespace Tools{
 	sealed class PartitionInfo{
 		internal static int DeleteAction(ref Rectangle urlCollection){
-			return urlCollection.Width;
+			return urlCollection.Right;
 		}
 	}
 }
