@@ -17,7 +17,7 @@ namespace TeltaZo.Tests {
 		public double scale { get; set; }
 	}
 
-	// Every XML name is the stand-in's "s" + offset (see /tmp/plan/xml-format.md in the plan).
+	// Every XML name is the hidden-string stand-in's name, "s" + offset.
 	public class FieldsTests {
 		static Dictionary<MyUnit, F.IUnit> Units(MySubUnit sub, double scale) {
 			return new Dictionary<MyUnit, F.IUnit> { { MyUnit.length, new MyUnitEntry { type = MyUnit.length, subType = sub, scale = scale } } };
@@ -28,11 +28,12 @@ namespace TeltaZo.Tests {
 		static T Field<T>(F f, string key) where T : DataDefinitionAttribute {
 			return Assert.IsType<T>(f.vFields[key]);
 		}
-		static T InCulture<T>(string name, Func<T> read) {
+		static T InCulture<T>(string name, string uiName, Func<T> read) {
 			Thread thread = Thread.CurrentThread;
 			CultureInfo culture = thread.CurrentCulture, ui = thread.CurrentUICulture;
 			try {
-				thread.CurrentCulture = thread.CurrentUICulture = new CultureInfo(name);
+				thread.CurrentCulture = new CultureInfo(name);
+				thread.CurrentUICulture = new CultureInfo(uiName);
 				return read();
 			} finally {
 				thread.CurrentCulture = culture;
@@ -51,14 +52,14 @@ namespace TeltaZo.Tests {
 			Assert.Equal(keys, fromString.vAttributeKeys);
 			Assert.Equal(fromFile.vFields.Keys.Select(k => k + fromFile.vFields[k].GetType().Name), fromString.vFields.Keys.Select(k => k + fromString.vFields[k].GetType().Name));
 			ClassDefinitionAttribute inner = fromFile.vClasses["inner"];
-			Assert.Equal(new object[] { "inner", "Inner", 120, true, true }, new object[] { inner.name, inner.groupLabel, inner.size, inner.breakBefore, inner.useAsNamePrefix });
+			Assert.Equal(new object[] { "inner", "Inner", 120, true, true, false, true }, new object[] { inner.name, inner.groupLabel, inner.size, inner.breakBefore, inner.separator, inner.enabled, inner.useAsNamePrefix });
 			var title = Field<StringDefinitionAttribute>(fromFile, "title");
 			Assert.Equal(new object[] { "Title", "Tip", "General", "Main", 40, true, 4 }, new object[] { title.label, title.tooltip, title.groupLabel, title.tabLabel, title.maxLength, title.isMemo, title.lines });
 			var width = Field<NumberDefinitionAttribute>(fromFile, "width");
 			Assert.Equal(new object[] { 0.5, 9.5, 2, MyUnit.length, ShowUnitTarget.Label, "mm" }, new object[] { width.min, width.max, width.decimals, width.unitType, width.unitTarget, width.measureUnit });
 			Assert.Equal(2, Field<RadioDefinitionAttribute>(fromFile, "radio").groupIndex);
 			var flag = Field<CheckDefinitionAttribute>(fromFile, "flag");
-			Assert.Equal(new object[] { true, false, "Main", null }, new object[] { flag.readOnly, flag.enabled, flag.tabLabel, flag.groupLabel });
+			Assert.Equal(new object[] { true, false, true, 70, 80, 60, "Main", null }, new object[] { flag.readOnly, flag.enabled, flag.breakBefore, flag.labelSize, flag.editSize, flag.columnSize, flag.tabLabel, flag.groupLabel });
 			Assert.Equal(5, Field<ColorDefinitionAttribute>(fromFile, "color").leftOffsetSize);
 			var kind = Field<SelectDefinitionAttribute>(fromFile, "kind");
 			Assert.Equal(new object[] { "kinds", "(none)", true }, new object[] { kind.selectName, kind.emptyString, kind.editEnable });
@@ -111,7 +112,7 @@ namespace TeltaZo.Tests {
 
 		[Fact]
 		public void ReadIntDouble_MissingGivesDefault_ParsesInvariant() {
-			F f = InCulture("de-DE", () => Read("<s1998 s1970=\"n\" s672=\"2.5\" s679=\"1e3\" s686=\"3\"/><s1998 s1970=\"m\"/>"
+			F f = InCulture("de-DE", "en-US", () => Read("<s1998 s1970=\"n\" s672=\"2.5\" s679=\"1e3\" s686=\"3\"/><s1998 s1970=\"m\"/>"
 				+ "<s1986 s1970=\"t\"/><s1986 s1970=\"memo\" s633=\"s189\"/><s2010 s1970=\"c\"/><s2010 s1970=\"mini\" s824=\"s189\"/>"));
 			var n = Field<NumberDefinitionAttribute>(f, "n");
 			var m = Field<NumberDefinitionAttribute>(f, "m");
@@ -122,7 +123,7 @@ namespace TeltaZo.Tests {
 
 		[Fact]
 		public void ReadString_AttributeWins_TranslationTableFallsBack() {
-			F f = InCulture("de-DE", () => Read("<s1986 s1970=\"a\" s295=\"Attr\"><s295>Child</s295><s416>Tip s352</s416></s1986>"
+			F f = InCulture("fr-FR", "de-DE", () => Read("<s1986 s1970=\"a\" s295=\"Attr\"><s295>Child</s295><s416>Tip s352</s416></s1986>"
 				+ "<s1986 s1970=\"b\"><s295><EN>Hello</EN><DE>Hallo</DE></s295></s1986>"
 				+ "<s1986 s1970=\"c\"><s295><fr>Bonjour</fr><s347>Std</s347></s295></s1986>"
 				+ "<s1986 s1970=\"d\"><s295><fr>Bonjour</fr><it>Ciao</it></s295></s1986>"));
@@ -158,8 +159,8 @@ namespace TeltaZo.Tests {
 
 		[Fact]
 		public void CaptionAndDummy_LabelSizeIsLabelPlusEditPlusSize() {
-			F f = Read("<s2010 s1970=\"c\" s536=\"100\" s555=\"150\"/><s2014 s1970=\"d\" s536=\"10\" s555=\"20\" s375=\"30\"/>");
-			Assert.Equal(new[] { 250, 60 }, new[] { "c", "d" }.Select(k => f.vFields[k].labelSize));
+			F f = Read("<s2010 s1970=\"c\" s536=\"100\" s555=\"150\" s375=\"50\"/><s2014 s1970=\"d\" s536=\"10\" s555=\"20\" s375=\"30\"/>");
+			Assert.Equal(new[] { 300, 60 }, new[] { "c", "d" }.Select(k => f.vFields[k].labelSize));
 		}
 
 		[Fact]
