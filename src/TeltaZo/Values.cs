@@ -4,6 +4,16 @@ namespace TeltaZo {
 	/// </summary>
 	public class Angle {
 		public double value;
+		/// <summary>
+		/// Angles of the same value are equal, so a multi-selection shows their common value.
+		/// </summary>
+		public override bool Equals(object obj) {
+			Angle other = obj as Angle;
+			return other != null && other.value == value;
+		}
+		public override int GetHashCode() {
+			return value.GetHashCode();
+		}
 	}
 
 	/// <summary>

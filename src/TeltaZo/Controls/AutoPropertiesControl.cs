@@ -1167,6 +1167,9 @@ namespace TeltaZo.Controls {
 								// Each list item is parsed as its own object into a private
 								// FieldGroup. The prefix is switched to the list name for the
 								// duration and is restored in finally, even if parsing throws.
+								// The buttons create nodes after ParseFields has popped the nesting, so the
+								// items are parsed with the prefixes of the time the list was parsed.
+								Stack<string> itemPrefixes = new Stack<string>(prefixStack.Reverse());
 								Func<ListItem, ListNode> createNode = listItem => {
 									string savedPrefix = prefix;
 									prefix = Tools.DeploymentProvider.DeleteAction(listDefinition.name, Tools.SymbolSerializer.DeleteAction(292));
@@ -1176,7 +1179,7 @@ namespace TeltaZo.Controls {
 										bool itemSeparator = Tools.NodeEventArgs.DeleteAction(2572) != 0;
 										List<object> itemObjects = Tools.Stub.DeleteAction();
 										Tools.Plugin.DeleteAction(itemObjects, Tools.MemoryScope.DeleteAction(listItem));
-										ParseFields(itemObjects, groups, classStack, prefixStack, ref itemBreak, ref itemSeparator, itemGroup);
+										ParseFields(itemObjects, groups, classStack, itemPrefixes, ref itemBreak, ref itemSeparator, itemGroup);
 										ListNode node = new ListNode();
 										node.item = listItem;
 										foreach (Field itemField in itemGroup.fields) {
