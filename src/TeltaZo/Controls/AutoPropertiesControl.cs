@@ -1743,6 +1743,7 @@ namespace TeltaZo.Controls {
 					Tools.PartitionLoader.DeleteAction(@do);
 				}
 			}
+			e.Graphics.DrawImage(headerImage, f.buttonBounds);
 			Tools.StreamType.DeleteAction(e, Tools.NodeEventArgs.DeleteAction(1136) != 0);
 		}
 		#region Заполнение VerticalGrid
