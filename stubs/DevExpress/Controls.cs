@@ -6,21 +6,19 @@ using System.Collections.Generic;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors.Controls {
-	public enum TextEditStyles { Standard = 0, DisableTextEditor = 1, HideTextEditor = 2 }
+	public enum TextEditStyles { Standard = 0, DisableTextEditor = 1 }
 
-	public enum ShowDropDown { Never = 0, SingleClick = 1, DoubleClick = 2 }
+	public enum ShowDropDown { SingleClick = 1 }
 
-	public enum BorderStyles { Default = 0, NoBorder = 1, Simple = 2, Flat = 3, Style3D = 4 }
+	public enum BorderStyles { NoBorder = 1 }
 
-	public enum ButtonPredefines { Glyph = 0, Ellipsis = 1, Plus = 2, Minus = 3, Up = 4, Down = 5, Left = 6, Right = 7, OK = 8, Close = 9, Delete = 10, Combo = 11 }
+	public enum ButtonPredefines { Ellipsis = 1, Plus = 2, Down = 5, Combo = 11 }
 
-	/// <summary>Raised before an editor's value changes; Cancel keeps the old value.</summary>
+	/// <summary>Raised before an editor's value changes to NewValue; Cancel keeps the old value.</summary>
 	public class ChangingEventArgs : System.ComponentModel.CancelEventArgs {
 		public ChangingEventArgs(object oldValue, object newValue) {
-			OldValue = oldValue;
 			NewValue = newValue;
 		}
-		public object OldValue { get; private set; }
 		public object NewValue { get; private set; }
 	}
 	public delegate void ChangingEventHandler(object sender, ChangingEventArgs e);
@@ -49,14 +47,7 @@ namespace DevExpress.XtraEditors.Controls {
 			get {
 				switch (Kind) {
 				case ButtonPredefines.Plus: return "+";
-				case ButtonPredefines.Minus: return "-";
-				case ButtonPredefines.Up: return "\u25B2";
 				case ButtonPredefines.Down: case ButtonPredefines.Combo: return "\u25BC";
-				case ButtonPredefines.Left: return "<";
-				case ButtonPredefines.Right: return ">";
-				case ButtonPredefines.OK: return "\u2713";
-				case ButtonPredefines.Close: case ButtonPredefines.Delete: return "\u00D7";
-				case ButtonPredefines.Glyph: return "";
 				default: return "...";
 				}
 			}

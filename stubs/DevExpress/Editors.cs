@@ -197,7 +197,6 @@ namespace DevExpress.XtraEditors {
 			base.OnPropertiesChanged();
 			RepositoryItemButtonEdit properties = Properties;
 			textBox.ReadOnly = properties.ReadOnly || properties.TextEditStyle != TextEditStyles.Standard;
-			textBox.Visible = properties.TextEditStyle != TextEditStyles.HideTextEditor;
 			for (int i = Controls.Count - 1; i >= 0; i--) {
 				if (Controls[i] is Button) {
 					Controls[i].Dispose();

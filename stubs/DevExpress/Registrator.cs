@@ -12,9 +12,7 @@ namespace DevExpress.XtraEditors.Registrator {
 	[AttributeUsage(AttributeTargets.Class)]
 	public class UserRepositoryItemAttribute : Attribute {
 		public UserRepositoryItemAttribute(string registerMethodName) {
-			RegisterMethodName = registerMethodName;
 		}
-		public string RegisterMethodName { get; private set; }
 	}
 
 	public class EditorClassInfo {
@@ -22,18 +20,12 @@ namespace DevExpress.XtraEditors.Registrator {
 			Name = name;
 			EditorType = editorType;
 			PropertiesType = propertiesType;
-			ViewInfoType = viewInfoType;
 			Painter = painter;
-			DesignTimeVisible = designTimeVisible;
-			Image = image;
 		}
 		public string Name { get; private set; }
 		public Type EditorType { get; private set; }
 		public Type PropertiesType { get; private set; }
-		public Type ViewInfoType { get; private set; }
 		public BaseEditPainter Painter { get; private set; }
-		public bool DesignTimeVisible { get; private set; }
-		public Image Image { get; private set; }
 
 		public BaseEdit CreateEditor() {
 			return (BaseEdit)Activator.CreateInstance(EditorType);

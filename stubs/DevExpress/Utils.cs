@@ -5,7 +5,7 @@ using System.Drawing;
 namespace DevExpress.Utils {
 	public enum DefaultBoolean { True = 0, False = 1, Default = 2 }
 
-	public enum HorzAlignment { Default = 0, Near = 1, Center = 2, Far = 3 }
+	public enum HorzAlignment { Near = 1, Center = 2, Far = 3 }
 
 	public class TextOptions {
 		public HorzAlignment HAlignment { get; set; }
