@@ -204,7 +204,7 @@ namespace DevExpress.XtraEditors {
 			}
 			foreach (EditorButton button in properties.Buttons) {
 				EditorButton target = button;
-				Button control = new Button();
+				Button control = new GlyphButton();
 				control.Text = button.Glyph;
 				control.Width = 22;
 				control.Dock = DockStyle.Right;
@@ -215,18 +215,26 @@ namespace DevExpress.XtraEditors {
 		}
 	}
 
+	/// <summary>An editor's button that draws its glyph (its Text) centred on its face: under Mono a Button lower than about 24 pixels draws no text.</summary>
+	class GlyphButton : Button {
+		protected override void OnPaint(PaintEventArgs e) {
+			base.OnPaint(e);
+			TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, ForeColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+		}
+	}
+
 	/// <summary>A number editor; its value is a decimal. Up and Down (keys and buttons) step it by Increment.</summary>
 	public class SpinEdit : TextEdit {
 		public SpinEdit() {
 			Panel spin = new Panel();
 			spin.Width = 16;
 			spin.Dock = DockStyle.Right;
-			Button down = new Button();
+			Button down = new GlyphButton();
 			down.Text = "\u25BC";
 			down.Dock = DockStyle.Fill;
 			down.TabStop = false;
 			down.Click += (sender, e) => Spin(-1);
-			Button up = new Button();
+			Button up = new GlyphButton();
 			up.Text = "\u25B2";
 			up.Dock = DockStyle.Top;
 			up.TabStop = false;
