@@ -225,6 +225,8 @@ namespace TeltaZo.Tests {
 			ShowPart();
 			control.OnChangeField += (sender, e) => part.log.Add("OnChangeField " + e.fieldName);
 			control.OnChange += (sender, e) => part.log.Add("OnChange");
+			// While the change is raised, events are suppressed: a listener's save does nothing.
+			control.OnChange += (sender, e) => control.SaveData();
 			Edit("Flag", false);
 			Assert.Equal(new[] { "IFieldChanged", "IChangeReceiver", "IChangeFieldReceiver flag", "OnChangeField flag", "OnChange" }, part.log.Take(5));
 		}
@@ -279,8 +281,12 @@ namespace TeltaZo.Tests {
 			control.Refresh();
 			BaseRow header = Row(caption);
 			Rectangle square = (Rectangle)header.GetType().GetField("buttonBounds", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(header);
-			Assert.False(square.IsEmpty);
-			control.ClickAt(new Point(square.X + square.Width / 2, square.Y + square.Height / 2));
+			Point centre = new Point(square.X + square.Width / 2, square.Y + square.Height / 2);
+			using (Bitmap shot = new Bitmap(control.Width, control.Height)) {
+				control.DrawToBitmap(shot, new Rectangle(Point.Empty, control.Size));
+				Assert.Equal(Color.Silver.ToArgb(), shot.GetPixel(centre.X, centre.Y).ToArgb());
+			}
+			control.ClickAt(centre);
 		}
 
 		[Fact]

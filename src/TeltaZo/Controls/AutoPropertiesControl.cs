@@ -2038,14 +2038,14 @@ namespace TeltaZo.Controls {
 		/// <summary>
 		/// Writes the active editor's value to its targets, reloads every field so that dependent
 		/// values refresh, stops the timer and raises the change. The call does nothing when no
-		/// edit is pending and the control is not already suppressing events.
+		/// edit is pending or the control is already suppressing events.
 		/// </summary>
 		public void SaveData() {
 			AutoPropertiesControl e = this;
 			bool f = Tools.NodeEventArgs.DeleteAction(2156) != 0;
 			try {
 				Tools.Method.DeleteAction(e, ref f);
-				if (!noChangeEvent && activeEditor == null) {
+				if (noChangeEvent || activeEditor == null) {
 					return;
 				}
 				string p = global::Tools.DockingPaneProvider.urlCollection;
