@@ -152,7 +152,7 @@ namespace TeltaZo.Tests {
 		}
 
 		[Fact]
-		public void J1_RowsFromAttributesOrderedByIndexUnderGroupLabels() {
+		public void RowsFromAttributesOrderedByIndexUnderGroupLabels() {
 			ShowPart();
 			Assert.Equal("First[Flag] Main[Width Title Kind Color Angle]", Tree(control.Rows));
 			Part other = new Part { title = "other" };
@@ -164,7 +164,7 @@ namespace TeltaZo.Tests {
 		}
 
 		[Fact]
-		public void J2_RowsFromKeysForMembersWithoutAttributes() {
+		public void RowsFromKeysForMembersWithoutAttributes() {
 			ShowByKeys(new Plain(), KeysXml);
 			Assert.Equal("Flag Main[Width Title Kind]", Tree(control.Rows));
 			Assert.Equal(25m, Shown("Width"));
@@ -172,7 +172,7 @@ namespace TeltaZo.Tests {
 		}
 
 		[Fact]
-		public void J3_TextWritesAfterTheIdleTimerOnEnterAndOnLeaving() {
+		public void TextWritesAfterTheIdleTimerOnEnterAndOnLeaving() {
 			ShowPart();
 			control.minModifiedTime = 200;
 			Edit("Title", "typed");
@@ -186,7 +186,7 @@ namespace TeltaZo.Tests {
 		}
 
 		[Fact]
-		public void J3_NumberShowsAndStoresThroughUnitScaleAndDecimals() {
+		public void NumberShowsAndStoresThroughUnitScaleAndDecimals() {
 			ShowPart();
 			BaseEdit width = Focus("Width");
 			Assert.Equal(25m, width.EditValue);
@@ -200,7 +200,7 @@ namespace TeltaZo.Tests {
 		}
 
 		[Fact]
-		public void J3_CheckAndSelectWriteAtOnceEnumsAsEnumValues() {
+		public void CheckAndSelectWriteAtOnceEnumsAsEnumValues() {
 			ShowPart();
 			Edit("Flag", false);
 			Assert.False(part.flag);
@@ -209,7 +209,7 @@ namespace TeltaZo.Tests {
 		}
 
 		[Fact]
-		public void J3_MultiSelectionShowsBlankWhereTargetsDifferAndEditWritesAll() {
+		public void MultiSelectionShowsBlankWhereTargetsDifferAndEditWritesAll() {
 			Part other = new Part { title = "other" };
 			ShowPart(part, other);
 			Assert.Equal("", Convert.ToString(Shown("Title")));
@@ -221,7 +221,7 @@ namespace TeltaZo.Tests {
 		}
 
 		[Fact]
-		public void J4_NotificationsInTheOrderTheCodeGives() {
+		public void NotificationsInTheOrderTheCodeGives() {
 			ShowPart();
 			control.OnChangeField += (sender, e) => part.log.Add("OnChangeField " + e.fieldName);
 			control.OnChange += (sender, e) => part.log.Add("OnChange");
@@ -232,7 +232,7 @@ namespace TeltaZo.Tests {
 		}
 
 		[Fact]
-		public void J5_EnumSelectsFromTheEnumOthersFromOnPopulateSelectWithTheEmptyChoice() {
+		public void EnumSelectsFromTheEnumOthersFromOnPopulateSelectWithTheEmptyChoice() {
 			List<string> names = new List<string>();
 			control.OnPopulateSelect += (sender, e) => {
 				names.Add(e.name);
@@ -248,7 +248,7 @@ namespace TeltaZo.Tests {
 		}
 
 		[Fact]
-		public void J6_CustomButtonRaisesOnCustomClick() {
+		public void CustomButtonRaisesOnCustomClick() {
 			Plain plain = new Plain();
 			AutoPropertiesControl.OnCustomClickArgs args = null;
 			control.OnCustomClick += (sender, e) => args = e;
@@ -261,7 +261,7 @@ namespace TeltaZo.Tests {
 		}
 
 		[Fact]
-		public void J7_ListRowsToggleAddAndDelete() {
+		public void ListRowsToggleAddAndDelete() {
 			Plain plain = new Plain();
 			ShowByKeys(plain, ListXml);
 			Assert.Equal("Holes[Hole 1[Diameter] Hole 2[Diameter]]", Tree(control.Rows));
@@ -290,7 +290,7 @@ namespace TeltaZo.Tests {
 		}
 
 		[Fact]
-		public void J8_EmptyTextWritesTheDefaultFromOnDefaultValue() {
+		public void EmptyTextWritesTheDefaultFromOnDefaultValue() {
 			List<string> names = new List<string>();
 			control.OnDefaultValue += (sender, e) => { names.Add(e.name); e.value = "default"; };
 			ShowPart();
@@ -300,7 +300,7 @@ namespace TeltaZo.Tests {
 		}
 
 		[Fact]
-		public void J9_FieldEnableAndFieldShow() {
+		public void FieldEnableAndFieldShow() {
 			ShowPart();
 			control.FieldEnable("title", false);
 			Assert.False(Row("Title").Properties.RowEdit.OwnerEdit.Enabled);

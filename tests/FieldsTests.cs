@@ -42,7 +42,7 @@ namespace TeltaZo.Tests {
 		}
 
 		[Fact]
-		public void J10_LoadsFileAndString_BadInputKeepsWhatWasRead() {
+		public void LoadsFileAndString_BadInputKeepsWhatWasRead() {
 			string path = Path.Combine(Path.GetDirectoryName(typeof(FieldsTests).Assembly.Location), "data", "fields.xml");
 			var scales = new Dictionary<object, double>();
 			F fromFile = new F(Units(MySubUnit.mm, 1000), scales, path, null, MyUnit.none);
@@ -93,7 +93,7 @@ namespace TeltaZo.Tests {
 		}
 
 		[Fact]
-		public void J11_ResetUnitsRefreshesUnitLabelsAndScales() {
+		public void ResetUnitsRefreshesUnitLabelsAndScales() {
 			var scales = new Dictionary<object, double>();
 			F f = Read("<s1998 s1970=\"w\" s703=\"length\" s720=\"s737\"/><s1998 s1970=\"n\" s703=\"length\"/>", scales);
 			Assert.Equal("mm", Field<NumberDefinitionAttribute>(f, "w").measureUnit);
