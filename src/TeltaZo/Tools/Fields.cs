@@ -54,7 +54,7 @@ namespace TeltaZo.Tools {
             try {
                 while (ClientHelper.DeleteAction(children)) {
                     XmlNode node = PartitionFactory.DeleteAction(ToolboxStack.DeleteAction(children));
-                    DeleteAction(state, node, DockingPaneProvider.urlCollection);
+                    ReadNode(state, node, DockingPaneProvider.urlCollection);
                 }
             } finally {
                 // The enumerator is disposed in finally, so it is released even when a node throws
@@ -76,7 +76,7 @@ namespace TeltaZo.Tools {
         /// The members of a class and the item fields of a list are read with that key as prefix,
         /// the way AutoPropertiesControl looks them up.
         /// </summary>
-        void DeleteAction(ParseState state, XmlNode node, string prefix) {
+        void ReadNode(ParseState state, XmlNode node, string prefix) {
             string element = PartitionToken.DeleteAction(node);
             bool isGroup = ConnectionDesigner.DeleteAction(element, SymbolSerializer.DeleteAction(1978));
             if (isGroup || ConnectionDesigner.DeleteAction(element, SymbolSerializer.DeleteAction(1982))) {
@@ -145,7 +145,7 @@ namespace TeltaZo.Tools {
             IEnumerator children = DialogToken.DeleteAction(OptionsInvoker.DeleteAction(node));
             try {
                 while (ClientHelper.DeleteAction(children)) {
-                    DeleteAction(state, PartitionFactory.DeleteAction(ToolboxStack.DeleteAction(children)), prefix);
+                    ReadNode(state, PartitionFactory.DeleteAction(ToolboxStack.DeleteAction(children)), prefix);
                 }
             } finally {
                 IDisposable disposable = NodeConverter.DeleteAction(children);
@@ -160,7 +160,7 @@ namespace TeltaZo.Tools {
         /// throws.
         /// </summary>
         string GetMeasureUnit(UnitType unit) {
-            if (unit.Equals((object)noneUnit)) {
+            if (unit.Equals(noneUnit)) {
                 return null;
             }
             return DiskLayout.DeleteAction(this.units[unit].subType);
@@ -226,7 +226,7 @@ namespace TeltaZo.Tools {
                 return defaultValue;
             }
             int value = defaultValue;
-            bool parsed = XmlFileScope.DeleteAction(AddinCollection.DeleteAction(StreamFactory.DeleteAction(AspectSet.DeleteAction(node), name)), ref value);
+            XmlFileScope.DeleteAction(AddinCollection.DeleteAction(StreamFactory.DeleteAction(AspectSet.DeleteAction(node), name)), ref value);
             return value;
         }
         /// <summary>
@@ -238,7 +238,7 @@ namespace TeltaZo.Tools {
                 return defaultValue;
             }
             double value = defaultValue;
-            bool parsed = ToolboxHelper.DeleteAction(AddinCollection.DeleteAction(StreamFactory.DeleteAction(AspectSet.DeleteAction(node), name)), (System.Globalization.NumberStyles)NodeEventArgs.DeleteAction(316), ConnectionLayout.DeleteAction(), ref value);
+            ToolboxHelper.DeleteAction(AddinCollection.DeleteAction(StreamFactory.DeleteAction(AspectSet.DeleteAction(node), name)), (System.Globalization.NumberStyles)NodeEventArgs.DeleteAction(316), ConnectionLayout.DeleteAction(), ref value);
             return value;
         }
         decimal ReadDecimal(XmlNode node, string name, decimal defaultValue) {
@@ -246,7 +246,7 @@ namespace TeltaZo.Tools {
                 return defaultValue;
             }
             decimal value = defaultValue;
-            bool parsed = DriveSettings.DeleteAction(AddinCollection.DeleteAction(StreamFactory.DeleteAction(AspectSet.DeleteAction(node), name)), (System.Globalization.NumberStyles)NodeEventArgs.DeleteAction(320), ConnectionLayout.DeleteAction(), ref value);
+            DriveSettings.DeleteAction(AddinCollection.DeleteAction(StreamFactory.DeleteAction(AspectSet.DeleteAction(node), name)), (System.Globalization.NumberStyles)NodeEventArgs.DeleteAction(320), ConnectionLayout.DeleteAction(), ref value);
             return value;
         }
         /// <summary>
