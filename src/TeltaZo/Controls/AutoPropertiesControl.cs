@@ -192,164 +192,163 @@ namespace TeltaZo.Controls {
 			/// and each target implementing IFieldChanged is notified.
 			/// </summary>
 			internal void SaveValue(Dictionary<object, double> scales) {
-				double? e = null;
-				Tools.ProcessOptions.DeleteAction(ref e, Tools.NodeEventArgs.dn(2400));
+				double? scale = null;
+				Tools.ProcessOptions.DeleteAction(ref scale, Tools.NodeEventArgs.dn(2400));
 				if (unitType != null) {
 					if (scales != null) {
-						Tools.ProcessOptions.DeleteAction(ref e, Tools.PluginTree.DeleteAction(Tools.MethodSerializer.DeleteAction(Tools.NodeEventArgs.dn(2408), unitType, scales, Tools.NodeEventArgs.DeleteAction(2416) != 0)));
+						Tools.ProcessOptions.DeleteAction(ref scale, Tools.PluginTree.DeleteAction(Tools.MethodSerializer.DeleteAction(Tools.NodeEventArgs.dn(2408), unitType, scales, Tools.NodeEventArgs.DeleteAction(2416) != 0)));
 					}
 				}
 				if (editor != null) {
-					bool ek = Tools.Client.DeleteAction(editor);
+					Tools.Client.DeleteAction(editor);
 				}
-				Type f = Tools.DirectoryManager.DeleteAction(fi);
-				double p = (double)Tools.StreamOptions.DeleteAction(TeltaZo.Defs.Null);
+				Type memberType = Tools.DirectoryManager.DeleteAction(fi);
+				double number = (double)Tools.StreamOptions.DeleteAction(TeltaZo.Defs.Null);
 				// Only the numeric member types read a number from the editor. Every other type
-				// keeps the default p.
-				if (Tools.DeploymentSet.DeleteAction(f, Tools.ReferenceEventArgs.DeleteAction(Tools.SolutionToken.DeleteAction())) || (Tools.DeploymentSet.DeleteAction(f, Tools.ReferenceEventArgs.DeleteAction(Tools.PluginSerializer.DeleteAction()))) || (Tools.DeploymentSet.DeleteAction(f, Tools.ReferenceEventArgs.DeleteAction(Tools.FunctionResolver.DeleteAction()))) || (Tools.DeploymentSet.DeleteAction(f, Tools.ReferenceEventArgs.DeleteAction(Tools.BitmapLoader.DeleteAction()))) || (Tools.DeploymentSet.DeleteAction(f, Tools.ReferenceEventArgs.DeleteAction(Tools.XmlFileStack.DeleteAction()))) || (Tools.DeploymentSet.DeleteAction(f, Tools.ReferenceEventArgs.DeleteAction(Tools.TextFileSettings.DeleteAction())))) {
-					p = Tools.AssistantInvoker.DeleteAction(Tools.SelectionSerializer.DeleteAction(editor), Tools.NodeEventArgs.dn(2420));
+				// keeps the default number.
+				if (Tools.DeploymentSet.DeleteAction(memberType, Tools.ReferenceEventArgs.DeleteAction(Tools.SolutionToken.DeleteAction())) || (Tools.DeploymentSet.DeleteAction(memberType, Tools.ReferenceEventArgs.DeleteAction(Tools.PluginSerializer.DeleteAction()))) || (Tools.DeploymentSet.DeleteAction(memberType, Tools.ReferenceEventArgs.DeleteAction(Tools.FunctionResolver.DeleteAction()))) || (Tools.DeploymentSet.DeleteAction(memberType, Tools.ReferenceEventArgs.DeleteAction(Tools.BitmapLoader.DeleteAction()))) || (Tools.DeploymentSet.DeleteAction(memberType, Tools.ReferenceEventArgs.DeleteAction(Tools.XmlFileStack.DeleteAction()))) || (Tools.DeploymentSet.DeleteAction(memberType, Tools.ReferenceEventArgs.DeleteAction(Tools.TextFileSettings.DeleteAction())))) {
+					number = Tools.AssistantInvoker.DeleteAction(Tools.SelectionSerializer.DeleteAction(editor), Tools.NodeEventArgs.dn(2420));
 				}
 				// The validation hook may adjust the value after scaling and before it is written.
-				if (!Tools.EmulatorScope.DeleteAction(p)) {
-					if (Tools.ActionHelper.DeleteAction(ref e)) {
-						p /= Tools.ConditionDesigner.DeleteAction(ref e);
+				if (!Tools.EmulatorScope.DeleteAction(number)) {
+					if (Tools.ActionHelper.DeleteAction(ref scale)) {
+						number /= Tools.ConditionDesigner.DeleteAction(ref scale);
 					}
-					this.owner.OnValidateValue(this, ref p);
+					this.owner.OnValidateValue(this, ref number);
 				}
-				bool x;
-				List<object>.Enumerator y;
-				if (Tools.DeploymentSet.DeleteAction(f, Tools.ReferenceEventArgs.DeleteAction(Tools.DeploymentTable.DeleteAction()))) {
+				bool savedNoChangeEvent;
+				List<object>.Enumerator enumerator;
+				if (Tools.DeploymentSet.DeleteAction(memberType, Tools.ReferenceEventArgs.DeleteAction(Tools.DeploymentTable.DeleteAction()))) {
 					// An empty editor for this type is first given a default value with change
 					// events suppressed. The previous noChangeEvent is restored afterwards.
 					if (Tools.SelectionSerializer.DeleteAction(editor) == null) {
-						x = this.owner.noChangeEvent;
+						savedNoChangeEvent = this.owner.noChangeEvent;
 						this.owner.noChangeEvent = Tools.NodeEventArgs.DeleteAction(2428) != 0;
 						try {
 							Tools.ActivityProvider.DeleteAction(editor, (Tools.NodeEventArgs.DeleteAction(2432) != 0));
 						} finally {
-							this.owner.noChangeEvent = x;
+							this.owner.noChangeEvent = savedNoChangeEvent;
 						}
 					}
-					y = Tools.DiskFactory.DeleteAction(targets);
+					enumerator = Tools.DiskFactory.DeleteAction(targets);
 					try {
-						while (Tools.DatabaseSerializer.DeleteAction(ref y)) {
-							object @as = Tools.MethodInfo.DeleteAction(ref y);
-							Tools.ResourceSite.DeleteAction(fi, @as, Tools.DiskList.DeleteAction(Tools.SelectionSerializer.DeleteAction(editor)));
+						while (Tools.DatabaseSerializer.DeleteAction(ref enumerator)) {
+							object target = Tools.MethodInfo.DeleteAction(ref enumerator);
+							Tools.ResourceSite.DeleteAction(fi, target, Tools.DiskList.DeleteAction(Tools.SelectionSerializer.DeleteAction(editor)));
 						}
 					} finally {
-						y.Dispose();
+						enumerator.Dispose();
 					}
-				} else if (Tools.DeploymentSet.DeleteAction(f, Tools.ReferenceEventArgs.DeleteAction(Tools.SolutionToken.DeleteAction()))) {
-					y = Tools.DiskFactory.DeleteAction(targets);
+				} else if (Tools.DeploymentSet.DeleteAction(memberType, Tools.ReferenceEventArgs.DeleteAction(Tools.SolutionToken.DeleteAction()))) {
+					enumerator = Tools.DiskFactory.DeleteAction(targets);
 					try {
-						while (Tools.DatabaseSerializer.DeleteAction(ref y)) {
-							object by = Tools.MethodInfo.DeleteAction(ref y);
-							Tools.ResourceSite.DeleteAction(fi, by, Tools.ConfigLoader.DeleteAction(Tools.SelectionSerializer.DeleteAction(editor)));
+						while (Tools.DatabaseSerializer.DeleteAction(ref enumerator)) {
+							object target = Tools.MethodInfo.DeleteAction(ref enumerator);
+							Tools.ResourceSite.DeleteAction(fi, target, Tools.ConfigLoader.DeleteAction(Tools.SelectionSerializer.DeleteAction(editor)));
 						}
 					} finally {
-						y.Dispose();
+						enumerator.Dispose();
 					}
-				} else if (Tools.DeploymentSet.DeleteAction(f, Tools.ReferenceEventArgs.DeleteAction(Tools.BitmapLoader.DeleteAction()))) {
-					y = Tools.DiskFactory.DeleteAction(targets);
+				} else if (Tools.DeploymentSet.DeleteAction(memberType, Tools.ReferenceEventArgs.DeleteAction(Tools.BitmapLoader.DeleteAction()))) {
+					enumerator = Tools.DiskFactory.DeleteAction(targets);
 					try {
-						while (Tools.DatabaseSerializer.DeleteAction(ref y)) {
-							object @do = Tools.MethodInfo.DeleteAction(ref y);
-							Tools.ResourceSite.DeleteAction(fi, @do, p);
+						while (Tools.DatabaseSerializer.DeleteAction(ref enumerator)) {
+							object target = Tools.MethodInfo.DeleteAction(ref enumerator);
+							Tools.ResourceSite.DeleteAction(fi, target, number);
 						}
 					} finally {
-						y.Dispose();
+						enumerator.Dispose();
 					}
-				} else if (Tools.DeploymentSet.DeleteAction(f, Tools.ReferenceEventArgs.DeleteAction(Tools.FunctionResolver.DeleteAction()))) {
-					y = Tools.DiskFactory.DeleteAction(targets);
+				} else if (Tools.DeploymentSet.DeleteAction(memberType, Tools.ReferenceEventArgs.DeleteAction(Tools.FunctionResolver.DeleteAction()))) {
+					enumerator = Tools.DiskFactory.DeleteAction(targets);
 					try {
-						while (Tools.DatabaseSerializer.DeleteAction(ref y)) {
-							object dt = Tools.MethodInfo.DeleteAction(ref y);
-							Tools.ResourceSite.DeleteAction(fi, dt, (float)p);
+						while (Tools.DatabaseSerializer.DeleteAction(ref enumerator)) {
+							object target = Tools.MethodInfo.DeleteAction(ref enumerator);
+							Tools.ResourceSite.DeleteAction(fi, target, (float)number);
 						}
 					} finally {
-						y.Dispose();
+						enumerator.Dispose();
 					}
-				} else if (Tools.DeploymentSet.DeleteAction(f, Tools.ReferenceEventArgs.DeleteAction(Tools.XmlFileStack.DeleteAction()))) {
-					y = Tools.DiskFactory.DeleteAction(targets);
+				} else if (Tools.DeploymentSet.DeleteAction(memberType, Tools.ReferenceEventArgs.DeleteAction(Tools.XmlFileStack.DeleteAction()))) {
+					enumerator = Tools.DiskFactory.DeleteAction(targets);
 					try {
-						while (Tools.DatabaseSerializer.DeleteAction(ref y)) {
-							object du = Tools.MethodInfo.DeleteAction(ref y);
-							Tools.ResourceSite.DeleteAction(fi, du, Tools.ProcessList.DeleteAction(p));
+						while (Tools.DatabaseSerializer.DeleteAction(ref enumerator)) {
+							object target = Tools.MethodInfo.DeleteAction(ref enumerator);
+							Tools.ResourceSite.DeleteAction(fi, target, Tools.ProcessList.DeleteAction(number));
 						}
 					} finally {
-						y.Dispose();
+						enumerator.Dispose();
 					}
-				} else if (Tools.DeploymentSet.DeleteAction(f, Tools.ReferenceEventArgs.DeleteAction(Tools.TextFileSettings.DeleteAction()))) {
-					y = Tools.DiskFactory.DeleteAction(targets);
+				} else if (Tools.DeploymentSet.DeleteAction(memberType, Tools.ReferenceEventArgs.DeleteAction(Tools.TextFileSettings.DeleteAction()))) {
+					enumerator = Tools.DiskFactory.DeleteAction(targets);
 					try {
-						while (Tools.DatabaseSerializer.DeleteAction(ref y)) {
-							object dv = Tools.MethodInfo.DeleteAction(ref y);
-							Tools.ComponentFactory.DeleteAction(Tools.BuilderScope.DeleteAction(Tools.RegistryLoader.DeleteAction(fi, dv)), p);
+						while (Tools.DatabaseSerializer.DeleteAction(ref enumerator)) {
+							object target = Tools.MethodInfo.DeleteAction(ref enumerator);
+							Tools.ComponentFactory.DeleteAction(Tools.BuilderScope.DeleteAction(Tools.RegistryLoader.DeleteAction(fi, target)), number);
 						}
 					} finally {
-						y.Dispose();
+						enumerator.Dispose();
 					}
-				} else if (Tools.DatabaseManager.DeleteAction(f)) {
-					string dw = Tools.ReferenceToken.DeleteAction(Tools.SelectionSerializer.DeleteAction(editor) ?? "");
-					string[] ib = Tools.GroupProvider.DeleteAction(Tools.DirectoryManager.DeleteAction(fi));
-					Enum dx = GroupCollection.urlCollection;
-					string[] dy = ib;
-					int dz = Tools.NodeEventArgs.DeleteAction(2436);
+				} else if (Tools.DatabaseManager.DeleteAction(memberType)) {
+					string text = Tools.ReferenceToken.DeleteAction(Tools.SelectionSerializer.DeleteAction(editor) ?? "");
+					string[] names = Tools.GroupProvider.DeleteAction(Tools.DirectoryManager.DeleteAction(fi));
+					Enum enumValue = GroupCollection.urlCollection;
+					int i = Tools.NodeEventArgs.DeleteAction(2436);
 					// The enum value is matched by name against the editor text. When no name
 					// matches, no target is written.
-					while (dz < Tools.GroupContext.DeleteAction(dy)) {
-						string ea = dy[dz];
-						if (Tools.ConnectionDesigner.DeleteAction(ea, dw)) {
-							dx = Tools.DockingPaneTree.DeleteAction(Tools.StubDictionary.DeleteAction(Tools.DirectoryManager.DeleteAction(fi), ea));
+					while (i < Tools.GroupContext.DeleteAction(names)) {
+						string enumName = names[i];
+						if (Tools.ConnectionDesigner.DeleteAction(enumName, text)) {
+							enumValue = Tools.DockingPaneTree.DeleteAction(Tools.StubDictionary.DeleteAction(Tools.DirectoryManager.DeleteAction(fi), enumName));
 							break;
 						}
-						dz += Tools.NodeEventArgs.DeleteAction(2440);
+						i += Tools.NodeEventArgs.DeleteAction(2440);
 					}
-					if (dx != null) {
-						y = Tools.DiskFactory.DeleteAction(targets);
+					if (enumValue != null) {
+						enumerator = Tools.DiskFactory.DeleteAction(targets);
 						try {
-							while (Tools.DatabaseSerializer.DeleteAction(ref y)) {
-								object eb = Tools.MethodInfo.DeleteAction(ref y);
-								Tools.ResourceSite.DeleteAction(fi, eb, dx);
+							while (Tools.DatabaseSerializer.DeleteAction(ref enumerator)) {
+								object target = Tools.MethodInfo.DeleteAction(ref enumerator);
+								Tools.ResourceSite.DeleteAction(fi, target, enumValue);
 							}
 						} finally {
-							y.Dispose();
+							enumerator.Dispose();
 						}
 					}
-				} else if (Tools.DeploymentSet.DeleteAction(f, Tools.ReferenceEventArgs.DeleteAction(Tools.EmulatorOptions.DeleteAction()))) {
-					string ec = Tools.DockingPaneProvider.urlCollection;
-					EditDefault ed = Tools.BookmarkType.DeleteAction(editor);
-					if (ed != null) {
+				} else if (Tools.DeploymentSet.DeleteAction(memberType, Tools.ReferenceEventArgs.DeleteAction(Tools.EmulatorOptions.DeleteAction()))) {
+					string text = Tools.DockingPaneProvider.urlCollection;
+					EditDefault editDefault = Tools.BookmarkType.DeleteAction(editor);
+					if (editDefault != null) {
 						// For a text editor with a default value, that default takes the place of
 						// an empty text.
-						ec = Tools.ReferenceLoader.DeleteAction(ed) == null || Tools.PathService.DeleteAction(Tools.ReferenceToken.DeleteAction(Tools.ReferenceLoader.DeleteAction(ed))) ? Tools.DockingPaneProvider.urlCollection : Tools.ReferenceToken.DeleteAction(Tools.ReferenceLoader.DeleteAction(ed));
+						text = Tools.ReferenceLoader.DeleteAction(editDefault) == null || Tools.PathService.DeleteAction(Tools.ReferenceToken.DeleteAction(Tools.ReferenceLoader.DeleteAction(editDefault))) ? Tools.DockingPaneProvider.urlCollection : Tools.ReferenceToken.DeleteAction(Tools.ReferenceLoader.DeleteAction(editDefault));
 					} else {
-						ec = Tools.SelectionSerializer.DeleteAction(editor) == null || Tools.PathService.DeleteAction(Tools.ReferenceToken.DeleteAction(Tools.SelectionSerializer.DeleteAction(editor))) ? Tools.DockingPaneProvider.urlCollection : Tools.ReferenceToken.DeleteAction(Tools.SelectionSerializer.DeleteAction(editor));
+						text = Tools.SelectionSerializer.DeleteAction(editor) == null || Tools.PathService.DeleteAction(Tools.ReferenceToken.DeleteAction(Tools.SelectionSerializer.DeleteAction(editor))) ? Tools.DockingPaneProvider.urlCollection : Tools.ReferenceToken.DeleteAction(Tools.SelectionSerializer.DeleteAction(editor));
 					}
-					y = Tools.DiskFactory.DeleteAction(targets);
+					enumerator = Tools.DiskFactory.DeleteAction(targets);
 					try {
-						while (Tools.DatabaseSerializer.DeleteAction(ref y)) {
-							object ee = Tools.MethodInfo.DeleteAction(ref y);
-							Tools.ResourceSite.DeleteAction(fi, ee, ec);
+						while (Tools.DatabaseSerializer.DeleteAction(ref enumerator)) {
+							object target = Tools.MethodInfo.DeleteAction(ref enumerator);
+							Tools.ResourceSite.DeleteAction(fi, target, text);
 						}
 					} finally {
-						y.Dispose();
+						enumerator.Dispose();
 					}
 				}
 				// The scales and dependent state are refreshed before listeners are told, so they
 				// see consistent values.
 				this.owner.scales = scales;
 				Tools.DatabaseTable.DeleteAction(this.owner);
-				y = Tools.DiskFactory.DeleteAction(targets);
+				enumerator = Tools.DiskFactory.DeleteAction(targets);
 				try {
-					while (Tools.DatabaseSerializer.DeleteAction(ref y)) {
-						IFieldChanged ef = Tools.MemoryQueue.DeleteAction(Tools.MethodInfo.DeleteAction(ref y));
-						if (ef != null) {
-							Tools.ReferenceList.DeleteAction(ef);
+					while (Tools.DatabaseSerializer.DeleteAction(ref enumerator)) {
+						IFieldChanged fieldChanged = Tools.MemoryQueue.DeleteAction(Tools.MethodInfo.DeleteAction(ref enumerator));
+						if (fieldChanged != null) {
+							Tools.ReferenceList.DeleteAction(fieldChanged);
 						}
 					}
 				} finally {
-					y.Dispose();
+					enumerator.Dispose();
 				}
 			}
 			/// <summary>
@@ -358,122 +357,121 @@ namespace TeltaZo.Controls {
 			/// multiplied by the unit scale for display.
 			/// </summary>
 			internal void LoadValue(Dictionary<object, double> scales, bool onlyIfDifferent = false) {
-				double? p = null;
-				int? x = null;
-				object e = Tools.WindowDictionary.urlCollection;
-				ListBase f;
-				object y;
-				Type @as;
-				List<object>.Enumerator by = Tools.DiskFactory.DeleteAction(targets);
+				double? scale = null;
+				int? digits = null;
+				object merged = Tools.WindowDictionary.urlCollection;
+				ListBase list;
+				object editorValue;
+				Type memberType;
+				List<object>.Enumerator enumerator = Tools.DiskFactory.DeleteAction(targets);
 				try {
-					while (Tools.DatabaseSerializer.DeleteAction(ref by)) {
-						object @do = Tools.MethodInfo.DeleteAction(ref by);
-						object dt = Tools.RegistryLoader.DeleteAction(fi, @do);
+					while (Tools.DatabaseSerializer.DeleteAction(ref enumerator)) {
+						object target = Tools.MethodInfo.DeleteAction(ref enumerator);
+						object value = Tools.RegistryLoader.DeleteAction(fi, target);
 						// A single null target blanks the merged value for the whole selection.
-						if (dt == null) {
-							e = Tools.WindowDictionary.urlCollection;
+						if (value == null) {
+							merged = Tools.WindowDictionary.urlCollection;
 							break;
 						}
-						if (e == null) {
-							e = dt;
-						} else if (!Tools.PartitionOptions.DeleteAction(e, dt)) {
-							e = Tools.WindowDictionary.urlCollection;
+						if (merged == null) {
+							merged = value;
+						} else if (!Tools.PartitionOptions.DeleteAction(merged, value)) {
+							merged = Tools.WindowDictionary.urlCollection;
 							break;
 						}
 					}
 				} finally {
-					by.Dispose();
+					enumerator.Dispose();
 				}
 				// A list field whose value is a ListBase only shows text and returns early,
 				// skipping the number handling.
 				if (definition is ListDefinitionAttribute) {
-					f = e as ListBase;
-					if (f != null) {
+					list = merged as ListBase;
+					if (list != null) {
 						this.owner.noChangeEvent = Tools.NodeEventArgs.DeleteAction(2444) != 0;
 						try {
-							Tools.ActivityProvider.DeleteAction(editor, Tools.PaneManager.DeleteAction(f));
+							Tools.ActivityProvider.DeleteAction(editor, Tools.PaneManager.DeleteAction(list));
 						} finally {
 							this.owner.noChangeEvent = Tools.NodeEventArgs.DeleteAction(2448) != 0;
 						}
 						return;
 					}
 				}
-				Tools.ProcessOptions.DeleteAction(ref p, Tools.NodeEventArgs.dn(2452));
-				Tools.ImageCollection.DeleteAction(ref x);
+				Tools.ProcessOptions.DeleteAction(ref scale, Tools.NodeEventArgs.dn(2452));
+				Tools.ImageCollection.DeleteAction(ref digits);
 				if (unitType != null && scales != null) {
-					Tools.ProcessOptions.DeleteAction(ref p, Tools.PluginTree.DeleteAction(Tools.MethodSerializer.DeleteAction(Tools.NodeEventArgs.dn(2460), unitType, scales, Tools.NodeEventArgs.DeleteAction(2468) != 0)));
+					Tools.ProcessOptions.DeleteAction(ref scale, Tools.PluginTree.DeleteAction(Tools.MethodSerializer.DeleteAction(Tools.NodeEventArgs.dn(2460), unitType, scales, Tools.NodeEventArgs.DeleteAction(2468) != 0)));
 				}
 				if (!Tools.NodeProvider.DeleteAction(decimals)) {
-					Tools.SolutionList.DeleteAction(ref x, Tools.PageConverter.DeleteAction(decimals, Tools.ConditionDesigner.DeleteAction(ref p), Tools.NodeEventArgs.DeleteAction(2472) != 0));
+					Tools.SolutionList.DeleteAction(ref digits, Tools.PageConverter.DeleteAction(decimals, Tools.ConditionDesigner.DeleteAction(ref scale), Tools.NodeEventArgs.DeleteAction(2472) != 0));
 				}
-				y = Tools.WindowDictionary.urlCollection;
-				@as = Tools.DirectoryManager.DeleteAction(fi);
+				editorValue = Tools.WindowDictionary.urlCollection;
+				memberType = Tools.DirectoryManager.DeleteAction(fi);
 				this.owner.noChangeEvent = Tools.NodeEventArgs.DeleteAction(2476) != 0;
 				try {
 					// A blank merged value puts a check box into its grayed state; any other
 					// editor gets DBNull.
-					if (e == null) {
-						CheckEdit du = Tools.ToolboxProvider.DeleteAction(editor);
-						if (du != null) {
-							Tools.ToolboxService.DeleteAction(Tools.MenuItem.DeleteAction(du), Tools.NodeEventArgs.DeleteAction(2480) != 0);
-							Tools.EditorSerializer.DeleteAction(du, (System.Windows.Forms.CheckState)Tools.NodeEventArgs.DeleteAction(2484));
+					if (merged == null) {
+						CheckEdit checkEdit = Tools.ToolboxProvider.DeleteAction(editor);
+						if (checkEdit != null) {
+							Tools.ToolboxService.DeleteAction(Tools.MenuItem.DeleteAction(checkEdit), Tools.NodeEventArgs.DeleteAction(2480) != 0);
+							Tools.EditorSerializer.DeleteAction(checkEdit, (System.Windows.Forms.CheckState)Tools.NodeEventArgs.DeleteAction(2484));
 						} else {
 							Tools.ActivityProvider.DeleteAction(editor, System.DBNull.Value);
 						}
-					} else if (Tools.PageSettings.DeleteAction(e) != null) {
-						bool dv = Tools.AssemblyDesigner.DeleteAction(e);
-						Tools.ActivityProvider.DeleteAction(editor, dv);
+					} else if (Tools.PageSettings.DeleteAction(merged) != null) {
+						bool isChecked = Tools.AssemblyDesigner.DeleteAction(merged);
+						Tools.ActivityProvider.DeleteAction(editor, isChecked);
 						Tools.ToolboxService.DeleteAction(Tools.MenuItem.DeleteAction(Tools.ToolboxProvider.DeleteAction(editor)), Tools.NodeEventArgs.DeleteAction(2488) != 0);
-					} else if (Tools.TemplateConverter.DeleteAction(e) != null) {
-						int dw = Tools.IconInfo.DeleteAction(e);
-						y = dw;
-					} else if (Tools.StubResolver.DeleteAction(e) != null) {
-						float dx = Tools.ProjectService.DeleteAction(e);
-						if (Tools.ActionHelper.DeleteAction(ref p)) {
-							dx = (float)(dx * Tools.ConditionDesigner.DeleteAction(ref p));
+					} else if (Tools.TemplateConverter.DeleteAction(merged) != null) {
+						editorValue = Tools.IconInfo.DeleteAction(merged);
+					} else if (Tools.StubResolver.DeleteAction(merged) != null) {
+						float number = Tools.ProjectService.DeleteAction(merged);
+						if (Tools.ActionHelper.DeleteAction(ref scale)) {
+							number = (float)(number * Tools.ConditionDesigner.DeleteAction(ref scale));
 						}
-						Tools.ActivityProvider.DeleteAction(editor, dx);
-					} else if (Tools.AssemblyInvoker.DeleteAction(e) != null) {
-						double dy = Tools.PluginTree.DeleteAction(e);
-						if (Tools.ActionHelper.DeleteAction(ref p)) {
-							dy *= Tools.ConditionDesigner.DeleteAction(ref p);
+						Tools.ActivityProvider.DeleteAction(editor, number);
+					} else if (Tools.AssemblyInvoker.DeleteAction(merged) != null) {
+						double number = Tools.PluginTree.DeleteAction(merged);
+						if (Tools.ActionHelper.DeleteAction(ref scale)) {
+							number *= Tools.ConditionDesigner.DeleteAction(ref scale);
 						}
-						Tools.ActivityProvider.DeleteAction(editor, dy);
-					} else if (Tools.DeploymentSet.DeleteAction(@as, Tools.ReferenceEventArgs.DeleteAction(Tools.XmlFileStack.DeleteAction()))) {
-						double dz = (double)Tools.DiskStream.DeleteAction(Tools.PluginQueue.DeleteAction(e));
-						if (Tools.ActionHelper.DeleteAction(ref p)) {
-							dz *= Tools.ConditionDesigner.DeleteAction(ref p);
+						Tools.ActivityProvider.DeleteAction(editor, number);
+					} else if (Tools.DeploymentSet.DeleteAction(memberType, Tools.ReferenceEventArgs.DeleteAction(Tools.XmlFileStack.DeleteAction()))) {
+						double number = (double)Tools.DiskStream.DeleteAction(Tools.PluginQueue.DeleteAction(merged));
+						if (Tools.ActionHelper.DeleteAction(ref scale)) {
+							number *= Tools.ConditionDesigner.DeleteAction(ref scale);
 						}
 						// Here noChangeEvent is set again before the value is assigned; the
 						// finally block below clears it afterwards.
 						this.owner.noChangeEvent = Tools.NodeEventArgs.DeleteAction(2492) != 0;
-						Tools.ActivityProvider.DeleteAction(editor, dz);
-					} else if (Tools.DeploymentSet.DeleteAction(@as, Tools.ReferenceEventArgs.DeleteAction(Tools.TextFileSettings.DeleteAction()))) {
-						double ea = Tools.AssemblyEditor.DeleteAction(Tools.BuilderScope.DeleteAction(e));
-						if (Tools.ActionHelper.DeleteAction(ref p)) {
-							ea *= Tools.ConditionDesigner.DeleteAction(ref p);
+						Tools.ActivityProvider.DeleteAction(editor, number);
+					} else if (Tools.DeploymentSet.DeleteAction(memberType, Tools.ReferenceEventArgs.DeleteAction(Tools.TextFileSettings.DeleteAction()))) {
+						double number = Tools.AssemblyEditor.DeleteAction(Tools.BuilderScope.DeleteAction(merged));
+						if (Tools.ActionHelper.DeleteAction(ref scale)) {
+							number *= Tools.ConditionDesigner.DeleteAction(ref scale);
 						}
 						// Values are rounded to the field's decimals only when a decimals value
 						// exists.
-						if (!Tools.BuilderDesigner.DeleteAction(ref x)) {
-							y = ea;
+						if (!Tools.BuilderDesigner.DeleteAction(ref digits)) {
+							editorValue = number;
 						} else {
-							y = Tools.BitmapQueue.DeleteAction(ea, Tools.TemplateAttribute.DeleteAction(ref x), Tools.NodeEventArgs.DeleteAction(2496) != 0);
+							editorValue = Tools.BitmapQueue.DeleteAction(number, Tools.TemplateAttribute.DeleteAction(ref digits), Tools.NodeEventArgs.DeleteAction(2496) != 0);
 						}
-					} else if (Tools.DeploymentSet.DeleteAction(@as, Tools.ReferenceEventArgs.DeleteAction(Tools.EmulatorOptions.DeleteAction()))) {
-						y = e;
-						if (y == null) {
+					} else if (Tools.DeploymentSet.DeleteAction(memberType, Tools.ReferenceEventArgs.DeleteAction(Tools.EmulatorOptions.DeleteAction()))) {
+						editorValue = merged;
+						if (editorValue == null) {
 							if (Tools.SelectionSerializer.DeleteAction(editor) != null) {
 								Tools.ActivityProvider.DeleteAction(editor, Tools.WindowDictionary.urlCollection);
 							}
 						}
 					}
-					if (y != null) {
+					if (editorValue != null) {
 						// With onlyIfDifferent, the editor is written only when its text differs
 						// from the new value, which keeps the caret and selection of unchanged
 						// editors.
-						if (!onlyIfDifferent || (Tools.SelectionSerializer.DeleteAction(editor) == null || Tools.ActivityStack.DeleteAction(Tools.ReferenceToken.DeleteAction(y), Tools.ReferenceToken.DeleteAction(Tools.SelectionSerializer.DeleteAction(editor))))) {
-							Tools.ActivityProvider.DeleteAction(editor, y);
+						if (!onlyIfDifferent || (Tools.SelectionSerializer.DeleteAction(editor) == null || Tools.ActivityStack.DeleteAction(Tools.ReferenceToken.DeleteAction(editorValue), Tools.ReferenceToken.DeleteAction(Tools.SelectionSerializer.DeleteAction(editor))))) {
+							Tools.ActivityProvider.DeleteAction(editor, editorValue);
 						}
 					}
 				} finally {
@@ -503,7 +501,7 @@ namespace TeltaZo.Controls {
 		}
 		protected override void OnLoaded() {
 			base.OnLoaded();
-			bool e = Tools.ComponentAttribute.DeleteAction();
+			Tools.ComponentAttribute.DeleteAction();
 		}
 		protected override void OnResize(EventArgs e) {
 			base.OnResize(e);
@@ -547,23 +545,23 @@ namespace TeltaZo.Controls {
 			if (onInit == null) {
 				return;
 			}
-			OnInitArgs e = global::Tools.AddinLoader.DeleteAction();
-			Tools.PcitureScope.DeleteAction(onInit, this, e);
-			AfterOnInit(e);
-			fieldDefinitions = e.vFields;
-			classDefinitions = e.vClasses;
-			attributeKeys = e.vAttributeKeys;
-			acceptedNames = e.vAccept;
-			rejectedNames = e.vReject;
-			prefix = e.prefix;
-			ignoreClassName = e.ignoreClassName;
+			OnInitArgs args = global::Tools.AddinLoader.DeleteAction();
+			Tools.PcitureScope.DeleteAction(onInit, this, args);
+			AfterOnInit(args);
+			fieldDefinitions = args.vFields;
+			classDefinitions = args.vClasses;
+			attributeKeys = args.vAttributeKeys;
+			acceptedNames = args.vAccept;
+			rejectedNames = args.vReject;
+			prefix = args.prefix;
+			ignoreClassName = args.ignoreClassName;
 			selectedObjects = Tools.Stub.DeleteAction();
-			if (e.obj != null) {
-				Tools.Plugin.DeleteAction(global::Tools.EmulatorSettings.DeleteAction(this), e.obj);
-			} else if (e.objs != null) {
-				Tools.NodeSettings.DeleteAction(global::Tools.EmulatorSettings.DeleteAction(this), e.objs);
+			if (args.obj != null) {
+				Tools.Plugin.DeleteAction(global::Tools.EmulatorSettings.DeleteAction(this), args.obj);
+			} else if (args.objs != null) {
+				Tools.NodeSettings.DeleteAction(global::Tools.EmulatorSettings.DeleteAction(this), args.objs);
 			}
-			BuildRows(e.vScale);
+			BuildRows(args.vScale);
 		}
 		public void Reset(OnInitArgs args) {
 			Tools.CommandQueue.DeleteAction(Tools.ConditionInvoker.DeleteAction(this));
@@ -1680,29 +1678,29 @@ namespace TeltaZo.Controls {
 		/// </summary>
 		protected override void OnMouseDown(MouseEventArgs e) {
 			base.OnMouseDown(e);
-			VGridHitInfo p = Tools.ContextStack.DeleteAction(this, Tools.StubAttribute.DeleteAction(e));
-			if (p.Row != null) {
-				BaseRow x = p.Row;
-				ListItemCategoryRow categoryRow = x as ListItemCategoryRow;
+			VGridHitInfo hitInfo = Tools.ContextStack.DeleteAction(this, Tools.StubAttribute.DeleteAction(e));
+			if (hitInfo.Row != null) {
+				BaseRow row = hitInfo.Row;
+				ListItemCategoryRow categoryRow = row as ListItemCategoryRow;
 				if (categoryRow != null) {
 					if (Tools.RegistrySettings.DeleteAction(ref categoryRow.buttonBounds, Tools.StubAttribute.DeleteAction(e))) {
 						if (!Tools.EditorType.DeleteAction(categoryRow.listItem)) {
 							return;
 						}
-						Field @as = Tools.PackageConverter.DeleteAction(Tools.DiskContext.DeleteAction(categoryRow)) as Field;
-						@as.LoadValue(scales, Tools.NodeEventArgs.DeleteAction(1104) != 0);
+						Field field = Tools.PackageConverter.DeleteAction(Tools.DiskContext.DeleteAction(categoryRow)) as Field;
+						field.LoadValue(scales, Tools.NodeEventArgs.DeleteAction(1104) != 0);
 						Tools.DockingPaneQueue.DeleteAction(Tools.ConfigSite.DeleteAction(Tools.DiskContext.DeleteAction(categoryRow)), categoryRow);
 						// The node is found by its row, so ListNode.CreateRow must have stored the
 						// row for the removal to work.
-						bool by = Tools.ActivityService.DeleteAction(@as.listNodes, Tools.MethodManager.DeleteAction(@as.listNodes, new Predicate<ListNode>(node => node.row == categoryRow)));
-						List<ListNode>.Enumerator @do = Tools.ControlStack.DeleteAction(@as.listNodes);
+						Tools.ActivityService.DeleteAction(field.listNodes, Tools.MethodManager.DeleteAction(field.listNodes, new Predicate<ListNode>(node => node.row == categoryRow)));
+						List<ListNode>.Enumerator enumerator = Tools.ControlStack.DeleteAction(field.listNodes);
 						try {
-							while (Tools.ConnectionResolver.DeleteAction(ref @do)) {
-								ListNode dt = Tools.ActivatorTable.DeleteAction(ref @do);
-								Tools.XmlFileConverter.DeleteAction(Tools.ControlProvider.DeleteAction(dt.row), Tools.TextFileDesigner.DeleteAction(dt.item));
+							while (Tools.ConnectionResolver.DeleteAction(ref enumerator)) {
+								ListNode listNode = Tools.ActivatorTable.DeleteAction(ref enumerator);
+								Tools.XmlFileConverter.DeleteAction(Tools.ControlProvider.DeleteAction(listNode.row), Tools.TextFileDesigner.DeleteAction(listNode.item));
 							}
 						} finally {
-							@do.Dispose();
+							enumerator.Dispose();
 						}
 					}
 				}
@@ -1714,36 +1712,36 @@ namespace TeltaZo.Controls {
 		/// rectangle. Every other header is drawn by the base class.
 		/// </summary>
 		protected override void RaiseCustomDrawRowHeaderCell(CustomDrawRowHeaderCellEventArgs e) {
-			ListItemCategoryRow f = Tools.MenuEventArgs.DeleteAction(e) as ListItemCategoryRow;
-			if (f == null) {
+			ListItemCategoryRow row = Tools.MenuEventArgs.DeleteAction(e) as ListItemCategoryRow;
+			if (row == null) {
 				base.RaiseCustomDrawRowHeaderCell(e);
 				return;
 			}
 			if (headerImage == null) {
 				headerImage = global::Tools.ClientOptions.DeleteAction(Tools.SymbolSerializer.DeleteAction(1074));
 			}
-			int p;
-			int x;
-			Rectangle y = default(Rectangle);
-			Rectangle @as = Tools.FunctionHelper.DeleteAction(e);
-			Size by = Tools.PaneInvoker.DeleteAction(ref @as);
-			p = Tools.BitmapList.DeleteAction(ref by);
-			@as = Tools.FunctionHelper.DeleteAction(e);
+			int side;
+			int captionWidth;
+			Rectangle captionBounds = default(Rectangle);
+			Rectangle bounds = Tools.FunctionHelper.DeleteAction(e);
+			Size size = Tools.PaneInvoker.DeleteAction(ref bounds);
+			side = Tools.BitmapList.DeleteAction(ref size);
+			bounds = Tools.FunctionHelper.DeleteAction(e);
 			// The square's side equals the header height. The caption width is reduced to leave
 			// room for it.
-			x = Tools.PartitionInfo.DeleteAction(ref @as) - (int)(Tools.NodeEventArgs.dn(1108) * p);
-			@as = Tools.FunctionHelper.DeleteAction(e);
-			Tools.ConnectionCollection.DeleteAction(ref y, Tools.PathProvider.DeleteAction(ref @as), new Size(x, p));
-			f.buttonBounds = new Rectangle(x + Tools.NodeEventArgs.DeleteAction(1116), Tools.ImageSite.DeleteAction(ref @as) + Tools.NodeEventArgs.DeleteAction(1120), p - Tools.NodeEventArgs.DeleteAction(1124), p - Tools.NodeEventArgs.DeleteAction(1128));
-			Font @do = Tools.ReferenceDictionary.DeleteAction(Tools.TextFileProvider.DeleteAction(Tools.VectorLoader.DeleteAction(e)), (System.Drawing.FontStyle)Tools.NodeEventArgs.DeleteAction(1132));
+			captionWidth = Tools.PartitionInfo.DeleteAction(ref bounds) - (int)(Tools.NodeEventArgs.dn(1108) * side);
+			bounds = Tools.FunctionHelper.DeleteAction(e);
+			Tools.ConnectionCollection.DeleteAction(ref captionBounds, Tools.PathProvider.DeleteAction(ref bounds), new Size(captionWidth, side));
+			row.buttonBounds = new Rectangle(captionWidth + Tools.NodeEventArgs.DeleteAction(1116), Tools.ImageSite.DeleteAction(ref bounds) + Tools.NodeEventArgs.DeleteAction(1120), side - Tools.NodeEventArgs.DeleteAction(1124), side - Tools.NodeEventArgs.DeleteAction(1128));
+			Font font = Tools.ReferenceDictionary.DeleteAction(Tools.TextFileProvider.DeleteAction(Tools.VectorLoader.DeleteAction(e)), (System.Drawing.FontStyle)Tools.NodeEventArgs.DeleteAction(1132));
 			try {
-				Tools.PluginInfo.DeleteAction(Tools.ReferenceSettings.DeleteAction(e), Tools.SelectionTable.DeleteAction(e), @do, Tools.PackageFactory.DeleteAction(Tools.VectorLoader.DeleteAction(e), Tools.ReferenceSettings.DeleteAction(e)), y, Tools.ActivityToken.DeleteAction(Tools.VectorLoader.DeleteAction(e)));
+				Tools.PluginInfo.DeleteAction(Tools.ReferenceSettings.DeleteAction(e), Tools.SelectionTable.DeleteAction(e), font, Tools.PackageFactory.DeleteAction(Tools.VectorLoader.DeleteAction(e), Tools.ReferenceSettings.DeleteAction(e)), captionBounds, Tools.ActivityToken.DeleteAction(Tools.VectorLoader.DeleteAction(e)));
 			} finally {
-				if (@do != null) {
-					Tools.PartitionLoader.DeleteAction(@do);
+				if (font != null) {
+					Tools.PartitionLoader.DeleteAction(font);
 				}
 			}
-			e.Graphics.DrawImage(headerImage, f.buttonBounds);
+			e.Graphics.DrawImage(headerImage, row.buttonBounds);
 			Tools.StreamType.DeleteAction(e, Tools.NodeEventArgs.DeleteAction(1136) != 0);
 		}
 		#region Заполнение VerticalGrid
@@ -1753,39 +1751,39 @@ namespace TeltaZo.Controls {
 		/// items.
 		/// </summary>
 		private void AddFieldRow(VGridRows rows, Field field) {
-			EditorRow e = Tools.FormSerializer.DeleteAction(Tools.DeploymentProvider.DeleteAction(Tools.DeploymentFactory.DeleteAction(field.fi), Tools.SymbolSerializer.DeleteAction(1852)));
-			Tools.AspectType.DeleteAction(Tools.ControlProvider.DeleteAction(e), Tools.DiskHelper.DeleteAction(field.editor));
-			Tools.XmlFileConverter.DeleteAction(Tools.ControlProvider.DeleteAction(e), field.label);
-			Tools.TreeNodeToken.DeleteAction(Tools.ControlProvider.DeleteAction(e), new bool?(field.readOnly));
-			Tools.AddinOptions.DeleteAction(e, field.enabled);
-			Tools.Outline.DeleteAction(e, Tools.FileDesigner.DeleteAction(field.editor));
-			Tools.PcitureContext.DeleteAction(e, Tools.NodeEventArgs.DeleteAction(1188) != 0);
-			field.row = e;
+			EditorRow row = Tools.FormSerializer.DeleteAction(Tools.DeploymentProvider.DeleteAction(Tools.DeploymentFactory.DeleteAction(field.fi), Tools.SymbolSerializer.DeleteAction(1852)));
+			Tools.AspectType.DeleteAction(Tools.ControlProvider.DeleteAction(row), Tools.DiskHelper.DeleteAction(field.editor));
+			Tools.XmlFileConverter.DeleteAction(Tools.ControlProvider.DeleteAction(row), field.label);
+			Tools.TreeNodeToken.DeleteAction(Tools.ControlProvider.DeleteAction(row), new bool?(field.readOnly));
+			Tools.AddinOptions.DeleteAction(row, field.enabled);
+			Tools.Outline.DeleteAction(row, Tools.FileDesigner.DeleteAction(field.editor));
+			Tools.PcitureContext.DeleteAction(row, Tools.NodeEventArgs.DeleteAction(1188) != 0);
+			field.row = row;
 			// rowsByName is keyed by field name, so FieldEnable and FieldShow reach the row added
 			// last under each name.
-			Tools.AssistantCollection.DeleteAction(rowsByName, field.name, e);
-			int ea = Tools.MenuInfo.DeleteAction(rows, e);
+			Tools.AssistantCollection.DeleteAction(rowsByName, field.name, row);
+			Tools.MenuInfo.DeleteAction(rows, row);
 			if (field.listNodes != null) {
-				List<ListNode>.Enumerator f = Tools.ControlStack.DeleteAction(field.listNodes);
+				List<ListNode>.Enumerator enumerator = Tools.ControlStack.DeleteAction(field.listNodes);
 				try {
-					while (Tools.ConnectionResolver.DeleteAction(ref f)) {
-						ListNode ec = Tools.ActivatorTable.DeleteAction(ref f);
-						CategoryRow p = ec.CreateRow();
-						Tools.SelectionEventArgs.DeleteAction(Tools.TemplateTree.DeleteAction(p), Tools.NodeEventArgs.DeleteAction(1192) != 0);
-						Tools.PcitureContext.DeleteAction(p, Tools.NodeEventArgs.DeleteAction(1196) != 0);
-						int eg = Tools.MenuInfo.DeleteAction(Tools.ConfigSite.DeleteAction(e), p);
-						List<Field>.Enumerator eh = Tools.DatabaseLoader.DeleteAction(ec.fields);
+					while (Tools.ConnectionResolver.DeleteAction(ref enumerator)) {
+						ListNode node = Tools.ActivatorTable.DeleteAction(ref enumerator);
+						CategoryRow nodeRow = node.CreateRow();
+						Tools.SelectionEventArgs.DeleteAction(Tools.TemplateTree.DeleteAction(nodeRow), Tools.NodeEventArgs.DeleteAction(1192) != 0);
+						Tools.PcitureContext.DeleteAction(nodeRow, Tools.NodeEventArgs.DeleteAction(1196) != 0);
+						Tools.MenuInfo.DeleteAction(Tools.ConfigSite.DeleteAction(row), nodeRow);
+						List<Field>.Enumerator fieldEnumerator = Tools.DatabaseLoader.DeleteAction(node.fields);
 						try {
-							while (Tools.StoreLayout.DeleteAction(ref eh)) {
-								Field ei = Tools.ClientInfo.DeleteAction(ref eh);
-								AddFieldRow(Tools.ConfigSite.DeleteAction(p), ei);
+							while (Tools.StoreLayout.DeleteAction(ref fieldEnumerator)) {
+								Field nodeField = Tools.ClientInfo.DeleteAction(ref fieldEnumerator);
+								AddFieldRow(Tools.ConfigSite.DeleteAction(nodeRow), nodeField);
 							}
 						} finally {
-							eh.Dispose();
+							fieldEnumerator.Dispose();
 						}
 					}
 				} finally {
-					f.Dispose();
+					enumerator.Dispose();
 				}
 			}
 		}
@@ -1793,18 +1791,18 @@ namespace TeltaZo.Controls {
 			if (node == null) {
 				return;
 			}
-			CategoryRow e = node.CreateRow();
-			Tools.SelectionEventArgs.DeleteAction(Tools.TemplateTree.DeleteAction(e), Tools.NodeEventArgs.DeleteAction(1200) != 0);
-			Tools.PcitureContext.DeleteAction(e, Tools.NodeEventArgs.DeleteAction(1204) != 0);
-			int @as = Tools.MenuInfo.DeleteAction(rows, e);
-			List<Field>.Enumerator f = Tools.DatabaseLoader.DeleteAction(node.fields);
+			CategoryRow row = node.CreateRow();
+			Tools.SelectionEventArgs.DeleteAction(Tools.TemplateTree.DeleteAction(row), Tools.NodeEventArgs.DeleteAction(1200) != 0);
+			Tools.PcitureContext.DeleteAction(row, Tools.NodeEventArgs.DeleteAction(1204) != 0);
+			Tools.MenuInfo.DeleteAction(rows, row);
+			List<Field>.Enumerator enumerator = Tools.DatabaseLoader.DeleteAction(node.fields);
 			try {
-				while (Tools.StoreLayout.DeleteAction(ref f)) {
-					Field p = Tools.ClientInfo.DeleteAction(ref f);
-					AddFieldRow(Tools.ConfigSite.DeleteAction(e), p);
+				while (Tools.StoreLayout.DeleteAction(ref enumerator)) {
+					Field field = Tools.ClientInfo.DeleteAction(ref enumerator);
+					AddFieldRow(Tools.ConfigSite.DeleteAction(row), field);
 				}
 			} finally {
-				f.Dispose();
+				enumerator.Dispose();
 			}
 		}
 		/// <summary>
@@ -1812,23 +1810,23 @@ namespace TeltaZo.Controls {
 		/// root rows.
 		/// </summary>
 		private void AddGroupRows(ControlCollection controls, FieldGroup group, bool flag) {
-			VGridRows e = Tools.ConditionInvoker.DeleteAction(this);
-			CategoryRow f;
+			VGridRows rows = Tools.ConditionInvoker.DeleteAction(this);
+			CategoryRow row;
 			if (!Tools.PathService.DeleteAction(group.label)) {
-				f = Tools.IconTable.DeleteAction(group.label);
-				Tools.SelectionEventArgs.DeleteAction(Tools.TemplateTree.DeleteAction(f), Tools.NodeEventArgs.DeleteAction(1208) != 0);
-				Tools.PcitureContext.DeleteAction(f, Tools.NodeEventArgs.DeleteAction(1212) != 0);
-				int dt = Tools.MenuInfo.DeleteAction(e, f);
-				e = Tools.ConfigSite.DeleteAction(f);
+				row = Tools.IconTable.DeleteAction(group.label);
+				Tools.SelectionEventArgs.DeleteAction(Tools.TemplateTree.DeleteAction(row), Tools.NodeEventArgs.DeleteAction(1208) != 0);
+				Tools.PcitureContext.DeleteAction(row, Tools.NodeEventArgs.DeleteAction(1212) != 0);
+				Tools.MenuInfo.DeleteAction(rows, row);
+				rows = Tools.ConfigSite.DeleteAction(row);
 			}
-			List<Field>.Enumerator p = Tools.DatabaseLoader.DeleteAction(group.fields);
+			List<Field>.Enumerator enumerator = Tools.DatabaseLoader.DeleteAction(group.fields);
 			try {
-				while (Tools.StoreLayout.DeleteAction(ref p)) {
-					Field x = Tools.ClientInfo.DeleteAction(ref p);
-					AddFieldRow(e, x);
+				while (Tools.StoreLayout.DeleteAction(ref enumerator)) {
+					Field field = Tools.ClientInfo.DeleteAction(ref enumerator);
+					AddFieldRow(rows, field);
 				}
 			} finally {
-				p.Dispose();
+				enumerator.Dispose();
 			}
 		}
 		/// <summary>
@@ -1836,21 +1834,21 @@ namespace TeltaZo.Controls {
 		/// grid binds each row to its Field.
 		/// </summary>
 		private void OnCustomPropertyDescriptors(object sender, CustomPropertyDescriptorsEventArgs args) {
-			List<PropertyDescriptor> e = Tools.AspectScope.DeleteAction();
-			List<Field>.Enumerator f = Tools.DatabaseLoader.DeleteAction(fields);
+			List<PropertyDescriptor> descriptors = Tools.AspectScope.DeleteAction();
+			List<Field>.Enumerator enumerator = Tools.DatabaseLoader.DeleteAction(fields);
 			try {
-				while (Tools.StoreLayout.DeleteAction(ref f)) {
-					Field p = Tools.ClientInfo.DeleteAction(ref f);
-					UnboundRow x = Tools.QueueHelper.DeleteAction(
-						p,
-						Tools.DeploymentProvider.DeleteAction(Tools.DeploymentFactory.DeleteAction(p.fi), Tools.SymbolSerializer.DeleteAction(1852)),
-						Tools.DirectoryManager.DeleteAction(p.fi));
-					Tools.PackageInfo.DeleteAction(e, x);
+				while (Tools.StoreLayout.DeleteAction(ref enumerator)) {
+					Field field = Tools.ClientInfo.DeleteAction(ref enumerator);
+					UnboundRow descriptor = Tools.QueueHelper.DeleteAction(
+						field,
+						Tools.DeploymentProvider.DeleteAction(Tools.DeploymentFactory.DeleteAction(field.fi), Tools.SymbolSerializer.DeleteAction(1852)),
+						Tools.DirectoryManager.DeleteAction(field.fi));
+					Tools.PackageInfo.DeleteAction(descriptors, descriptor);
 				}
 			} finally {
-				f.Dispose();
+				enumerator.Dispose();
 			}
-			Tools.CommandCollection.DeleteAction(args, Tools.ConfigStack.DeleteAction(Tools.PluginEditor.DeleteAction(e)));
+			Tools.CommandCollection.DeleteAction(args, Tools.ConfigStack.DeleteAction(Tools.PluginEditor.DeleteAction(descriptors)));
 		}
 		#endregion
 
@@ -1863,37 +1861,35 @@ namespace TeltaZo.Controls {
 			if (onDefaultValue == null) {
 				return;
 			}
-			EditDefault e = Tools.BookmarkType.DeleteAction(sender);
-			if (e == null) {
+			EditDefault editor = Tools.BookmarkType.DeleteAction(sender);
+			if (editor == null) {
 				return;
 			}
-			Field f = Tools.FileDesigner.DeleteAction(e) as Field;
-			if (f == null || Tools.PathService.DeleteAction(f.name)) {
+			Field field = Tools.FileDesigner.DeleteAction(editor) as Field;
+			if (field == null || Tools.PathService.DeleteAction(field.name)) {
 				return;
 			}
-			OnDefaultValueArgs p = Tools.ControlCollection.DeleteAction();
-			p.name = f.name;
-			OnDefaultValueArgs x = p;
-			Tools.WindowProvider.DeleteAction(onDefaultValue, this, x);
-			args.value = x.value;
+			OnDefaultValueArgs defaultArgs = Tools.ControlCollection.DeleteAction();
+			defaultArgs.name = field.name;
+			Tools.WindowProvider.DeleteAction(onDefaultValue, this, defaultArgs);
+			args.value = defaultArgs.value;
 		}
 
 		private void OnEditorKey(object sender, KeyEventArgs args) {
-			Control e = Tools.ComponentTree.DeleteAction(sender);
-			if (e == null) {
+			Control editor = Tools.ComponentTree.DeleteAction(sender);
+			if (editor == null) {
 				return;
 			}
 			if (Tools.MethodOptions.DeleteAction(args) == Tools.NodeEventArgs.DeleteAction(2112)) {
-				AutoPropertiesControl f = this;
-				bool p = Tools.NodeEventArgs.DeleteAction(2116) != 0;
+				bool lockTaken = Tools.NodeEventArgs.DeleteAction(2116) != 0;
 				try {
-					Tools.Method.DeleteAction(f, ref p);
-					if (e == activeEditor) {
+					Tools.Method.DeleteAction(this, ref lockTaken);
+					if (editor == activeEditor) {
 						Tools.ActivityAttribute.DeleteAction(this);
 					}
 				} finally {
-					if (p) {
-						Tools.ProjectManager.DeleteAction(f);
+					if (lockTaken) {
+						Tools.ProjectManager.DeleteAction(this);
 					}
 				}
 			}
@@ -1903,13 +1899,13 @@ namespace TeltaZo.Controls {
 		/// matches one specific key, and a check on the combo's properties gives zero.
 		/// </summary>
 		private void OnComboKey(object sender, KeyEventArgs args) {
-			ImageComboBoxEdit e = Tools.AspectToken.DeleteAction(sender);
-			if (e == null) {
+			ImageComboBoxEdit combo = Tools.AspectToken.DeleteAction(sender);
+			if (combo == null) {
 				return;
 			}
 			if (Tools.MethodOptions.DeleteAction(args) == Tools.NodeEventArgs.DeleteAction(2120)) {
-				if (Tools.MenuScope.DeleteAction(Tools.PathEditor.DeleteAction(e)) == 0) {
-					Tools.ActivityProvider.DeleteAction(e, global::Tools.WindowDictionary.urlCollection);
+				if (Tools.MenuScope.DeleteAction(Tools.PathEditor.DeleteAction(combo)) == 0) {
+					Tools.ActivityProvider.DeleteAction(combo, global::Tools.WindowDictionary.urlCollection);
 				}
 			}
 		}
@@ -1922,31 +1918,29 @@ namespace TeltaZo.Controls {
 			if (noChangeEvent) {
 				return;
 			}
-			Control e = Tools.ComponentTree.DeleteAction(sender);
-			if (e == null) {
+			Control editor = Tools.ComponentTree.DeleteAction(sender);
+			if (editor == null) {
 				return;
 			}
-			BaseRow @as = Tools.FileStack.DeleteAction(this);
+			Tools.FileStack.DeleteAction(this);
 			try {
 				noChangeEvent = Tools.NodeEventArgs.DeleteAction(2124) != 0;
-				BaseRow by = Tools.FileStack.DeleteAction(this);
-				Field f = ((by == null ? null : Tools.PackageConverter.BatchBuildAspect(by)) ?? Tools.FileDesigner.DeleteAction(e)) as Field;
-				if (f != null) {
-					activeEditor = f.editor;
-					Tools.ActivityProvider.DeleteAction(f.editor, Tools.LineConverter.DeleteAction(args));
+				BaseRow focusedRow = Tools.FileStack.DeleteAction(this);
+				Field field = ((focusedRow == null ? null : Tools.PackageConverter.BatchBuildAspect(focusedRow)) ?? Tools.FileDesigner.DeleteAction(editor)) as Field;
+				if (field != null) {
+					activeEditor = field.editor;
+					Tools.ActivityProvider.DeleteAction(field.editor, Tools.LineConverter.DeleteAction(args));
 				}
-				AutoPropertiesControl p = this;
-				bool x = Tools.NodeEventArgs.DeleteAction(2128) != 0;
+				bool lockTaken = Tools.NodeEventArgs.DeleteAction(2128) != 0;
 				try {
-					Tools.Method.DeleteAction(p, ref x);
+					Tools.Method.DeleteAction(this, ref lockTaken);
 					lastChangeTime = Tools.FileContext.DeleteAction();
 					// The timer is created once, and its Tick handler is attached only then, so
 					// repeated edits never stack handlers.
 					if (changeTimer == null) {
-						AutoPropertiesControl dx = this;
-						Timer dy = Tools.BuilderType.DeleteAction();
-						Tools.PathToken.DeleteAction(dy, Tools.NodeEventArgs.DeleteAction(2132));
-						dx.changeTimer = dy;
+						Timer timer = Tools.BuilderType.DeleteAction();
+						Tools.PathToken.DeleteAction(timer, Tools.NodeEventArgs.DeleteAction(2132));
+						changeTimer = timer;
 						Tools.ContextInfo.DeleteAction(changeTimer, new EventHandler(OnChangeTimerTick));
 					}
 					if (!Tools.ToolbarEventArgs.DeleteAction(changeTimer)) {
@@ -1954,8 +1948,8 @@ namespace TeltaZo.Controls {
 					}
 					return;
 				} finally {
-					if (x) {
-						Tools.ProjectManager.DeleteAction(p);
+					if (lockTaken) {
+						Tools.ProjectManager.DeleteAction(this);
 					}
 				}
 			} finally {
@@ -1967,17 +1961,16 @@ namespace TeltaZo.Controls {
 		/// control, so typing keeps delaying the save.
 		/// </summary>
 		private void OnChangeTimerTick(object sender, EventArgs args) {
-			AutoPropertiesControl e = this;
-			bool f = Tools.NodeEventArgs.DeleteAction(2144) != 0;
+			bool lockTaken = Tools.NodeEventArgs.DeleteAction(2144) != 0;
 			try {
-				Tools.Method.DeleteAction(e, ref f);
-				TimeSpan p = Tools.TemplateLoader.DeleteAction(Tools.FileContext.DeleteAction(), lastChangeTime);
-				if (Tools.ConfigResolver.DeleteAction(ref p) > Tools.OutlineTable.DeleteAction(this)) {
+				Tools.Method.DeleteAction(this, ref lockTaken);
+				TimeSpan idle = Tools.TemplateLoader.DeleteAction(Tools.FileContext.DeleteAction(), lastChangeTime);
+				if (Tools.ConfigResolver.DeleteAction(ref idle) > Tools.OutlineTable.DeleteAction(this)) {
 					Tools.ActivityAttribute.DeleteAction(this);
 				}
 			} finally {
-				if (f) {
-					Tools.ProjectManager.DeleteAction(e);
+				if (lockTaken) {
+					Tools.ProjectManager.DeleteAction(this);
 				}
 			}
 		}
@@ -1987,20 +1980,19 @@ namespace TeltaZo.Controls {
 		/// timer.
 		/// </summary>
 		private void OnEditorLeave(object sender, EventArgs args) {
-			Control e = Tools.ComponentTree.DeleteAction(sender);
-			if (e == null) {
+			Control editor = Tools.ComponentTree.DeleteAction(sender);
+			if (editor == null) {
 				return;
 			}
-			AutoPropertiesControl f = this;
-			bool p = Tools.NodeEventArgs.DeleteAction(2148) != 0;
+			bool lockTaken = Tools.NodeEventArgs.DeleteAction(2148) != 0;
 			try {
-				Tools.Method.DeleteAction(f, ref p);
-				if (activeEditor == e) {
+				Tools.Method.DeleteAction(this, ref lockTaken);
+				if (activeEditor == editor) {
 					Tools.ActivityAttribute.DeleteAction(this);
 				}
 			} finally {
-				if (p) {
-					Tools.ProjectManager.DeleteAction(f);
+				if (lockTaken) {
+					Tools.ProjectManager.DeleteAction(this);
 				}
 			}
 		}
@@ -2013,24 +2005,23 @@ namespace TeltaZo.Controls {
 			if (noChangeEvent) {
 				return;
 			}
-			Control e = Tools.ComponentTree.DeleteAction(sender);
-			if (e == null) {
+			Control editor = Tools.ComponentTree.DeleteAction(sender);
+			if (editor == null) {
 				return;
 			}
-			AutoPropertiesControl f = this;
-			bool p = Tools.NodeEventArgs.DeleteAction(2152) != 0;
+			bool lockTaken = Tools.NodeEventArgs.DeleteAction(2152) != 0;
 			try {
-				Tools.Method.DeleteAction(f, ref p);
+				Tools.Method.DeleteAction(this, ref lockTaken);
 				if (Tools.FileStack.DeleteAction(this) != null) {
 					if (Tools.ProjectCollection.DeleteAction(Tools.ControlProvider.DeleteAction(Tools.FileStack.DeleteAction(this))) != null) {
-						Tools.ActivityProvider.DeleteAction(Tools.MenuItemToken.DeleteAction(Tools.ProjectCollection.DeleteAction(Tools.ControlProvider.DeleteAction(Tools.FileStack.DeleteAction(this)))), Tools.SelectionSerializer.DeleteAction(Tools.IconResolver.DeleteAction(e)));
+						Tools.ActivityProvider.DeleteAction(Tools.MenuItemToken.DeleteAction(Tools.ProjectCollection.DeleteAction(Tools.ControlProvider.DeleteAction(Tools.FileStack.DeleteAction(this)))), Tools.SelectionSerializer.DeleteAction(Tools.IconResolver.DeleteAction(editor)));
 					}
 				}
-				activeEditor = e;
+				activeEditor = editor;
 				Tools.ActivityAttribute.DeleteAction(this);
 			} finally {
-				if (p) {
-					Tools.ProjectManager.DeleteAction(f);
+				if (lockTaken) {
+					Tools.ProjectManager.DeleteAction(this);
 				}
 			}
 		}
@@ -2041,44 +2032,43 @@ namespace TeltaZo.Controls {
 		/// edit is pending or the control is already suppressing events.
 		/// </summary>
 		public void SaveData() {
-			AutoPropertiesControl e = this;
-			bool f = Tools.NodeEventArgs.DeleteAction(2156) != 0;
+			bool lockTaken = Tools.NodeEventArgs.DeleteAction(2156) != 0;
 			try {
-				Tools.Method.DeleteAction(e, ref f);
+				Tools.Method.DeleteAction(this, ref lockTaken);
 				if (noChangeEvent || activeEditor == null) {
 					return;
 				}
-				string p = global::Tools.DockingPaneProvider.urlCollection;
+				string fieldName = global::Tools.DockingPaneProvider.urlCollection;
 				try {
 					noChangeEvent = Tools.NodeEventArgs.DeleteAction(2160) != 0;
-					TextEdit x = Tools.NetworkHelper.DeleteAction(activeEditor);
-					if (x != null) {
-						bool @do = Tools.Client.DeleteAction(x);
+					TextEdit textEdit = Tools.NetworkHelper.DeleteAction(activeEditor);
+					if (textEdit != null) {
+						Tools.Client.DeleteAction(textEdit);
 					}
-					Field y = Tools.FileDesigner.DeleteAction(activeEditor) as Field;
-					if (y == null) {
+					Field field = Tools.FileDesigner.DeleteAction(activeEditor) as Field;
+					if (field == null) {
 						// When the editor's tag is not a Field, it is looked up through the tag's
 						// other form.
 						if (Tools.ProjectSet.DeleteAction(Tools.FileDesigner.DeleteAction(activeEditor)) != null) {
-							y = Tools.ReferenceManager.DeleteAction(Tools.MethodList.DeleteAction(Tools.FileDesigner.DeleteAction(activeEditor))) as Field;
+							field = Tools.ReferenceManager.DeleteAction(Tools.MethodList.DeleteAction(Tools.FileDesigner.DeleteAction(activeEditor))) as Field;
 						}
 					}
-					if (y != null) {
-						y.editor = Tools.PageDictionary.DeleteAction(activeEditor);
-						y.SaveValue(scales);
-						List<Field>.Enumerator @as = Tools.DatabaseLoader.DeleteAction(fields);
+					if (field != null) {
+						field.editor = Tools.PageDictionary.DeleteAction(activeEditor);
+						field.SaveValue(scales);
+						List<Field>.Enumerator enumerator = Tools.DatabaseLoader.DeleteAction(fields);
 						try {
 							// onlyIfDifferent keeps editors whose value did not change from being
 							// rewritten during the reload.
-							while (Tools.StoreLayout.DeleteAction(ref @as)) {
-								Tools.ClientInfo.DeleteAction(ref @as).LoadValue(scales, Tools.NodeEventArgs.DeleteAction(2164) != 0);
+							while (Tools.StoreLayout.DeleteAction(ref enumerator)) {
+								Tools.ClientInfo.DeleteAction(ref enumerator).LoadValue(scales, Tools.NodeEventArgs.DeleteAction(2164) != 0);
 							}
 						} finally {
-							@as.Dispose();
+							enumerator.Dispose();
 						}
 					}
-					if (y != null) {
-						p = y.name;
+					if (field != null) {
+						fieldName = field.name;
 					}
 					if (changeTimer != null) {
 						Tools.SymbolSettings.DeleteAction(changeTimer, Tools.NodeEventArgs.DeleteAction(2168) != 0);
@@ -2091,10 +2081,10 @@ namespace TeltaZo.Controls {
 				}
 				// The change is raised after noChangeEvent is cleared, because RaiseChange returns
 				// at once while it is set.
-				RaiseChange(p);
+				RaiseChange(fieldName);
 			} finally {
-				if (f) {
-					Tools.ProjectManager.DeleteAction(e);
+				if (lockTaken) {
+					Tools.ProjectManager.DeleteAction(this);
 				}
 			}
 		}
@@ -2105,47 +2095,45 @@ namespace TeltaZo.Controls {
 		/// OnChange. noChangeEvent blocks re-entry if a listener edits the control.
 		/// </summary>
 		private void RaiseChange(string fieldName) {
-			AutoPropertiesControl e = this;
-			bool f = Tools.NodeEventArgs.DeleteAction(2176) != 0;
+			bool lockTaken = Tools.NodeEventArgs.DeleteAction(2176) != 0;
 			try {
-				Tools.Method.DeleteAction(e, ref f);
+				Tools.Method.DeleteAction(this, ref lockTaken);
 				if (noChangeEvent) {
 					return;
 				}
 				try {
 					noChangeEvent = Tools.NodeEventArgs.DeleteAction(2180) != 0;
 					if (Tools.DriveTable.DeleteAction(Tools.EmulatorSettings.DeleteAction(this)) > Tools.NodeEventArgs.DeleteAction(2184)) {
-						IChangeReceiver p = Tools.ToolboxConverter.DeleteAction(Tools.EmulatorSettings.DeleteAction(this), Tools.NodeEventArgs.DeleteAction(2188)) as IChangeReceiver;
-						if (p != null) {
-							Tools.ReferenceFactory.DeleteAction(p, this);
+						IChangeReceiver receiver = Tools.ToolboxConverter.DeleteAction(Tools.EmulatorSettings.DeleteAction(this), Tools.NodeEventArgs.DeleteAction(2188)) as IChangeReceiver;
+						if (receiver != null) {
+							Tools.ReferenceFactory.DeleteAction(receiver, this);
 						}
 					}
 					if (Tools.DriveTable.DeleteAction(Tools.EmulatorSettings.DeleteAction(this)) > Tools.NodeEventArgs.DeleteAction(2192)) {
-						IChangeFieldReceiver x = Tools.ToolboxConverter.DeleteAction(Tools.EmulatorSettings.DeleteAction(this), Tools.NodeEventArgs.DeleteAction(2196)) as IChangeFieldReceiver;
-						if (x != null) {
+						IChangeFieldReceiver fieldReceiver = Tools.ToolboxConverter.DeleteAction(Tools.EmulatorSettings.DeleteAction(this), Tools.NodeEventArgs.DeleteAction(2196)) as IChangeFieldReceiver;
+						if (fieldReceiver != null) {
 							if (!Tools.PathService.DeleteAction(fieldName)) {
-								Tools.FileService.DeleteAction(x, this, fieldName);
+								Tools.FileService.DeleteAction(fieldReceiver, this, fieldName);
 							}
 						}
 					}
 					if (_onChangeField != null) {
-						TeltaZo.AutoFieldsControl.OnChangeFieldArgs dz = Tools.Deployment.DeleteAction();
-						dz.fieldName = fieldName;
-						TeltaZo.AutoFieldsControl.OnChangeFieldArgs y = dz;
-						Tools.ServerLoader.DeleteAction(_onChangeField, this, y);
+						TeltaZo.AutoFieldsControl.OnChangeFieldArgs args = Tools.Deployment.DeleteAction();
+						args.fieldName = fieldName;
+						Tools.ServerLoader.DeleteAction(_onChangeField, this, args);
 					}
-					EventHandler ea = onChange;
-					if (ea == null) {
+					EventHandler handler = onChange;
+					if (handler == null) {
 						return;
 					}
-					Tools.DialogQueue.DeleteAction(ea, this, EventArgs.Empty);
+					Tools.DialogQueue.DeleteAction(handler, this, EventArgs.Empty);
 					return;
 				} finally {
 					noChangeEvent = Tools.NodeEventArgs.DeleteAction(2200) != 0;
 				}
 			} finally {
-				if (f) {
-					Tools.ProjectManager.DeleteAction(e);
+				if (lockTaken) {
+					Tools.ProjectManager.DeleteAction(this);
 				}
 			}
 		}
@@ -2157,11 +2145,11 @@ namespace TeltaZo.Controls {
 		protected override void SetCellValueCore(RowProperties props, int recordIndex, object value, bool endCurrentEdit) {
 			// The grid's own cell commits are routed to the Field behind the row. Values are saved
 			// to the targets, not through the descriptor, whose SetValue does nothing.
-			BaseRow f = Tools.IconToken.DeleteAction(props);
-			Field e = f == null ? null : Tools.PackageConverter.BatchBuildAspect(f) as Field;
-			if (e != null) {
-				e.SaveValue(scales);
-				RaiseChange(e.name);
+			BaseRow row = Tools.IconToken.DeleteAction(props);
+			Field field = row == null ? null : Tools.PackageConverter.BatchBuildAspect(row) as Field;
+			if (field != null) {
+				field.SaveValue(scales);
+				RaiseChange(field.name);
 			}
 		}
 		#endregion
@@ -2177,25 +2165,25 @@ namespace TeltaZo.Controls {
 			if (!Tools.PcitureEventArgs.DeleteAction(rowsByName, fieldName)) {
 				return;
 			}
-			EditorRow e = Tools.NetworkEditor.DeleteAction(rowsByName, fieldName);
-			Field f = Tools.PackageConverter.DeleteAction(e) as Field;
-			if (f.enabled == enable) {
+			EditorRow row = Tools.NetworkEditor.DeleteAction(rowsByName, fieldName);
+			Field field = Tools.PackageConverter.DeleteAction(row) as Field;
+			if (field.enabled == enable) {
 				return;
 			}
-			f.enabled = enable;
-			Tools.ResourceInvoker.DeleteAction(Tools.MenuItemToken.DeleteAction(Tools.ProjectCollection.DeleteAction(Tools.ControlProvider.DeleteAction(e))), enable);
+			field.enabled = enable;
+			Tools.ResourceInvoker.DeleteAction(Tools.MenuItemToken.DeleteAction(Tools.ProjectCollection.DeleteAction(Tools.ControlProvider.DeleteAction(row))), enable);
 		}
 		public void FieldShow(string fieldName, bool show) {
 			if (!Tools.PcitureEventArgs.DeleteAction(rowsByName, fieldName)) {
 				return;
 			}
-			EditorRow e = Tools.NetworkEditor.DeleteAction(rowsByName, fieldName);
-			Field f = Tools.PackageConverter.DeleteAction(e) as Field;
-			if (f.visible == show) {
+			EditorRow row = Tools.NetworkEditor.DeleteAction(rowsByName, fieldName);
+			Field field = Tools.PackageConverter.DeleteAction(row) as Field;
+			if (field.visible == show) {
 				return;
 			}
-			f.visible = show;
-			Tools.QueueType.DeleteAction(e, show);
+			field.visible = show;
+			Tools.QueueType.DeleteAction(row, show);
 		}
 		#endregion
 
@@ -2264,8 +2252,8 @@ namespace TeltaZo.Controls {
 				}
 			}
 			public static void RegisterCustomSpinEdit() {
-				Image e = Tools.ComponentService.urlCollection;
-				Tools.SymbolConverter.DeleteAction(Tools.MethodQueue.DeleteAction(Tools.AssistantSettings.DeleteAction()), Tools.EmulatorManager.DeleteAction(Tools.SymbolSerializer.DeleteAction(1910), Tools.ReferenceEventArgs.DeleteAction(typeof(CustomSpinEdit).TypeHandle), Tools.ReferenceEventArgs.DeleteAction(typeof(RepositoryItemCustomSpinEdit).TypeHandle), Tools.ReferenceEventArgs.DeleteAction(Tools.NodeTree.DeleteAction()), Tools.Condition.DeleteAction(), Tools.NodeEventArgs.DeleteAction(2516) != 0, e));
+				Image image = Tools.ComponentService.urlCollection;
+				Tools.SymbolConverter.DeleteAction(Tools.MethodQueue.DeleteAction(Tools.AssistantSettings.DeleteAction()), Tools.EmulatorManager.DeleteAction(Tools.SymbolSerializer.DeleteAction(1910), Tools.ReferenceEventArgs.DeleteAction(typeof(CustomSpinEdit).TypeHandle), Tools.ReferenceEventArgs.DeleteAction(typeof(RepositoryItemCustomSpinEdit).TypeHandle), Tools.ReferenceEventArgs.DeleteAction(Tools.NodeTree.DeleteAction()), Tools.Condition.DeleteAction(), Tools.NodeEventArgs.DeleteAction(2516) != 0, image));
 			}
 			/// <summary>
 			/// Copies fieldName and field along with the base settings. BeginUpdate and EndUpdate
@@ -2275,12 +2263,12 @@ namespace TeltaZo.Controls {
 				Tools.ProjectType.DeleteAction(this);
 				try {
 					base.Assign(item);
-					RepositoryItemCustomSpinEdit e = item as RepositoryItemCustomSpinEdit;
-					if (e == null) {
+					RepositoryItemCustomSpinEdit source = item as RepositoryItemCustomSpinEdit;
+					if (source == null) {
 						return;
 					}
-					fieldName = e.fieldName;
-					field = e.field;
+					fieldName = source.fieldName;
+					field = source.field;
 				} finally {
 					Tools.QueueConverter.DeleteAction(this);
 				}
@@ -2333,16 +2321,15 @@ namespace TeltaZo.Controls {
 					return base.EditValue;
 				}
 				set {
-					CustomSpinEdit e = this;
-					object @as;
+					object editValue;
 					// Values of one kind are passed through unchanged. Values of the other kind
 					// are converted and rounded before they reach the base editor.
 					if (Tools.MemoryService.DeleteAction(value) == null) {
-						@as = value;
+						editValue = value;
 					} else {
-						@as = Tools.OutlineContext.DeleteAction(Tools.XmlFileInfo.DeleteAction(value), Tools.NodeEventArgs.dn(2520));
+						editValue = Tools.OutlineContext.DeleteAction(Tools.XmlFileInfo.DeleteAction(value), Tools.NodeEventArgs.dn(2520));
 					}
-					base.EditValue = @as;
+					base.EditValue = editValue;
 				}
 			}
 		}
@@ -2399,27 +2386,27 @@ namespace TeltaZo.Controls {
 			/// it returns the shared value, so a mixed multi-selection shows as blank.
 			/// </summary>
 			public override object GetValue(object component) {
-				object e = Tools.WindowDictionary.urlCollection;
-				List<object>.Enumerator f = Tools.DiskFactory.DeleteAction(field.targets);
+				object merged = Tools.WindowDictionary.urlCollection;
+				List<object>.Enumerator enumerator = Tools.DiskFactory.DeleteAction(field.targets);
 				try {
-					while (Tools.DatabaseSerializer.DeleteAction(ref f)) {
-						object y = Tools.MethodInfo.DeleteAction(ref f);
-						object p = Tools.RegistryLoader.DeleteAction(field.fi, y);
-						if (p == null) {
-							e = Tools.WindowDictionary.urlCollection;
+					while (Tools.DatabaseSerializer.DeleteAction(ref enumerator)) {
+						object target = Tools.MethodInfo.DeleteAction(ref enumerator);
+						object value = Tools.RegistryLoader.DeleteAction(field.fi, target);
+						if (value == null) {
+							merged = Tools.WindowDictionary.urlCollection;
 							break;
 						}
-						if (e == null) {
-							e = p;
-						} else if (!Tools.PartitionOptions.DeleteAction(e, p)) {
-							e = Tools.WindowDictionary.urlCollection;
+						if (merged == null) {
+							merged = value;
+						} else if (!Tools.PartitionOptions.DeleteAction(merged, value)) {
+							merged = Tools.WindowDictionary.urlCollection;
 							break;
 						}
 					}
 				} finally {
-					f.Dispose();
+					enumerator.Dispose();
 				}
-				return e;
+				return merged;
 			}
 			public override void SetValue(object component, object value) {
 			}
@@ -2441,14 +2428,13 @@ namespace TeltaZo.Controls {
 			/// because OnMouseDown finds nodes by their row.
 			/// </summary>
 			internal CategoryRow CreateRow() {
-				ListNode e = this;
-				CategoryRow y;
+				CategoryRow categoryRow;
 				if (!Tools.DomainSerializer.DeleteAction(item)) {
-					y = Tools.IconTable.DeleteAction(Tools.TextFileDesigner.DeleteAction(item));
+					categoryRow = Tools.IconTable.DeleteAction(Tools.TextFileDesigner.DeleteAction(item));
 				} else {
-					y = new ListItemCategoryRow(Tools.TextFileDesigner.DeleteAction(item), item);
+					categoryRow = new ListItemCategoryRow(Tools.TextFileDesigner.DeleteAction(item), item);
 				}
-				e.row = y;
+				row = categoryRow;
 				return row;
 			}
 		}
