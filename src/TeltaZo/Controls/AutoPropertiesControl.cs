@@ -203,7 +203,7 @@ namespace TeltaZo.Controls {
 					Tools.Client.DeleteAction(editor);
 				}
 				Type memberType = Tools.DirectoryManager.DeleteAction(fi);
-				double number = (double)Tools.StreamOptions.DeleteAction(TeltaZo.Defs.Null);
+				double number = Tools.StreamOptions.DeleteAction(TeltaZo.Defs.Null);
 				// Only the numeric member types read a number from the editor. Every other type
 				// keeps the default number.
 				if (Tools.DeploymentSet.DeleteAction(memberType, Tools.ReferenceEventArgs.DeleteAction(Tools.SolutionToken.DeleteAction())) || (Tools.DeploymentSet.DeleteAction(memberType, Tools.ReferenceEventArgs.DeleteAction(Tools.PluginSerializer.DeleteAction()))) || (Tools.DeploymentSet.DeleteAction(memberType, Tools.ReferenceEventArgs.DeleteAction(Tools.FunctionResolver.DeleteAction()))) || (Tools.DeploymentSet.DeleteAction(memberType, Tools.ReferenceEventArgs.DeleteAction(Tools.BitmapLoader.DeleteAction()))) || (Tools.DeploymentSet.DeleteAction(memberType, Tools.ReferenceEventArgs.DeleteAction(Tools.XmlFileStack.DeleteAction()))) || (Tools.DeploymentSet.DeleteAction(memberType, Tools.ReferenceEventArgs.DeleteAction(Tools.TextFileSettings.DeleteAction())))) {
@@ -438,7 +438,7 @@ namespace TeltaZo.Controls {
 						}
 						Tools.ActivityProvider.DeleteAction(editor, number);
 					} else if (Tools.DeploymentSet.DeleteAction(memberType, Tools.ReferenceEventArgs.DeleteAction(Tools.XmlFileStack.DeleteAction()))) {
-						double number = (double)Tools.DiskStream.DeleteAction(Tools.PluginQueue.DeleteAction(merged));
+						double number = Tools.DiskStream.DeleteAction(Tools.PluginQueue.DeleteAction(merged));
 						if (Tools.ActionHelper.DeleteAction(ref scale)) {
 							number *= Tools.ConditionDesigner.DeleteAction(ref scale);
 						}
@@ -489,8 +489,8 @@ namespace TeltaZo.Controls {
 		}
 		#region Стандартные функции Control
 		public AutoPropertiesControl() {
-			global::Tools.PathDesigner.DeleteAction(this, Tools.NodeEventArgs.DeleteAction(2204) != 0);
-			global::Tools.MemoryEventArgs.DeleteAction(Tools.DialogFactory.DeleteAction(this), Tools.NodeEventArgs.DeleteAction(2208) != 0);
+			Tools.PathDesigner.DeleteAction(this, Tools.NodeEventArgs.DeleteAction(2204) != 0);
+			Tools.MemoryEventArgs.DeleteAction(Tools.DialogFactory.DeleteAction(this), Tools.NodeEventArgs.DeleteAction(2208) != 0);
 			if (Tools.ComponentAttribute.DeleteAction()) {
 				return;
 			}
@@ -545,7 +545,7 @@ namespace TeltaZo.Controls {
 			if (onInit == null) {
 				return;
 			}
-			OnInitArgs args = global::Tools.AddinLoader.DeleteAction();
+			OnInitArgs args = Tools.AddinLoader.DeleteAction();
 			Tools.PcitureScope.DeleteAction(onInit, this, args);
 			AfterOnInit(args);
 			fieldDefinitions = args.vFields;
@@ -557,9 +557,9 @@ namespace TeltaZo.Controls {
 			ignoreClassName = args.ignoreClassName;
 			selectedObjects = Tools.Stub.DeleteAction();
 			if (args.obj != null) {
-				Tools.Plugin.DeleteAction(global::Tools.EmulatorSettings.DeleteAction(this), args.obj);
+				Tools.Plugin.DeleteAction(Tools.EmulatorSettings.DeleteAction(this), args.obj);
 			} else if (args.objs != null) {
-				Tools.NodeSettings.DeleteAction(global::Tools.EmulatorSettings.DeleteAction(this), args.objs);
+				Tools.NodeSettings.DeleteAction(Tools.EmulatorSettings.DeleteAction(this), args.objs);
 			}
 			BuildRows(args.vScale);
 		}
@@ -574,9 +574,9 @@ namespace TeltaZo.Controls {
 			prefix = args.prefix;
 			ignoreClassName = args.ignoreClassName;
 			if (args.obj != null) {
-				Tools.Plugin.DeleteAction(global::Tools.EmulatorSettings.DeleteAction(this), args.obj);
+				Tools.Plugin.DeleteAction(Tools.EmulatorSettings.DeleteAction(this), args.obj);
 			} else if (args.objs != null) {
-				Tools.NodeSettings.DeleteAction(global::Tools.EmulatorSettings.DeleteAction(this), args.objs);
+				Tools.NodeSettings.DeleteAction(Tools.EmulatorSettings.DeleteAction(this), args.objs);
 			}
 			BuildRows(args.vScale);
 		}
@@ -1718,7 +1718,7 @@ namespace TeltaZo.Controls {
 				return;
 			}
 			if (headerImage == null) {
-				headerImage = global::Tools.ClientOptions.DeleteAction(Tools.SymbolSerializer.DeleteAction(1074));
+				headerImage = Tools.ClientOptions.DeleteAction(Tools.SymbolSerializer.DeleteAction(1074));
 			}
 			int side;
 			int captionWidth;
@@ -1905,7 +1905,7 @@ namespace TeltaZo.Controls {
 			}
 			if (Tools.MethodOptions.DeleteAction(args) == Tools.NodeEventArgs.DeleteAction(2120)) {
 				if (Tools.MenuScope.DeleteAction(Tools.PathEditor.DeleteAction(combo)) == 0) {
-					Tools.ActivityProvider.DeleteAction(combo, global::Tools.WindowDictionary.urlCollection);
+					Tools.ActivityProvider.DeleteAction(combo, Tools.WindowDictionary.urlCollection);
 				}
 			}
 		}
@@ -2038,7 +2038,7 @@ namespace TeltaZo.Controls {
 				if (noChangeEvent || activeEditor == null) {
 					return;
 				}
-				string fieldName = global::Tools.DockingPaneProvider.urlCollection;
+				string fieldName = Tools.DockingPaneProvider.urlCollection;
 				try {
 					noChangeEvent = Tools.NodeEventArgs.DeleteAction(2160) != 0;
 					TextEdit textEdit = Tools.NetworkHelper.DeleteAction(activeEditor);
